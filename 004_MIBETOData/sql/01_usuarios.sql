@@ -28,6 +28,19 @@ CREATE TABLE paciente (
     apellido VARCHAR(100),
     segundoapellido VARCHAR(100),
     medicoid INT NOT NULL REFERENCES medico (id),
+    direccion VARCHAR(200),
+    colonia VARCHAR(100),
+    ciudad VARCHAR(100),
+    estado VARCHAR(100),
+    codigopostal VARCHAR(10),
+    telefono VARCHAR(30),
+    fechadenacimiento DATE,
+    estadocivil VARCHAR(75),
+    tipodesangre VARCHAR(75),
+    observaciones TEXT,
+    alergias TEXT,
+    antecedentes TEXT,
+    foto BYTEA,
     fechadecreacion TIMESTAMP NOT NULL DEFAULT now()
 );
 
