@@ -31,6 +31,16 @@ namespace MIBETO.Core
         DeactivationLocation,
 
         // Actualizaciones
-        PreventUpdate
+        PreventUpdate,
+        UpdateLocation,
+        Version4DataPath,
+
+        // Agenda (horario de trabajo)
+        AgendaHoraInicio,
+        AgendaHoraFin,
+        AgendaDuracionCita,
+
+        // Respaldos
+        RespaldosPath
     }
 }
