@@ -20,6 +20,13 @@ CREATE TABLE recepcionista (
     usuarioid INT NOT NULL REFERENCES usuario (id) ON DELETE CASCADE
 );
 
+-- Médicos para los que trabaja cada recepcionista.
+CREATE TABLE medicorecepcionista (
+    medicoid INT NOT NULL REFERENCES medico (id) ON DELETE CASCADE,
+    recepcionistaid INT NOT NULL REFERENCES recepcionista (id) ON DELETE CASCADE,
+    PRIMARY KEY (medicoid, recepcionistaid)
+);
+
 CREATE TABLE paciente (
     id SERIAL PRIMARY KEY,
     expedienteno VARCHAR(20) NOT NULL,

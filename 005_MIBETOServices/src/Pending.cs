@@ -47,12 +47,16 @@ namespace MIBETO.Services
         public string GetTextSoftwareVersion() { return "5.0"; }
         public string GetTextDatabaseVersion() { return "?"; }
         public void CheckForUpdate() { throw new NotImplementedException(); }
+        /// <summary>True when an update file's version is above the database's (the start shows FrmUpdateSql).</summary>
+        public bool HasPendingUpdates() { return false; }
     }
 
     // issue 8
     public class UpdateMajorService : IUpdateMajorService
     {
         public UpgradeResult UpgradeVersion(int fromVersion, int toVersion) { throw new NotImplementedException(); }
+        /// <summary>True while version-4 expedientes wait to be imported (the start offers FrmUpgradeFrom4To5).</summary>
+        public bool IsUpgradePending() { return false; }
     }
 
     // issue 9
