@@ -59,29 +59,6 @@ namespace MIBETO.Services
         public bool IsUpgradePending() { return false; }
     }
 
-    // issue 9
-    public class PacienteService
-    {
-        public Paciente Save(Paciente paciente) { throw new NotImplementedException(); }
-        public Paciente Get(int pacienteId) { throw new NotImplementedException(); }
-        public string GetPacienteFullName(int pacienteId) { throw new NotImplementedException(); }
-    }
-
-    // issue 9
-    public class ConsultaService
-    {
-        public Consulta Save(Consulta consulta) { throw new NotImplementedException(); }
-    }
-
-    // issue 9
-    public class DrugService
-    {
-        public DataSet ToDataSet(List<Drug> drugs) { throw new NotImplementedException(); }
-        public Drug Save(Drug drug) { throw new NotImplementedException(); }
-        public List<Drug> GetByPacienteId(int pacienteId) { throw new NotImplementedException(); }
-        public void Remove(int drugId) { throw new NotImplementedException(); }
-    }
-
     // issue 10
     public class AccessControlService
     {

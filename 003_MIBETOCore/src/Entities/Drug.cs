@@ -7,8 +7,6 @@ namespace MIBETO.Core.Entities
     /// </summary>
     public class Drug
     {
-        public int Id { get; set; }
-        public int PacienteId { get; set; }
         public string Name { get; set; }
         public string Category { get; set; }
         public string Toxiticy { get; set; }
@@ -16,6 +14,8 @@ namespace MIBETO.Core.Entities
         public string OtherNames { get; set; }
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        public int Id { get; set; }
+        public int PacienteId { get; set; }
         public DateTime FechaDeCreacion { get; set; }
         public bool IsDeleted { get; set; }
     }

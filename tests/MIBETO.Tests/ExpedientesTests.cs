@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using MIBETO.Core;
+using MIBETO.Core.Entities;
+using MIBETO.Data;
+using MIBETO.Data.DataProvider;
+using MIBETO.Data.SQLServer;
+using MIBETO.Services;
+using Xunit;
+
+namespace MIBETO.Tests
+{
+    public class ExpedientesTests
+    {
+        private static Paciente NewPaciente(Medico medico, string expedienteNo)
+        {
+            return new PacienteService().Save(new Paciente
+            {
+                ExpedienteNo = expedienteNo, Nombre = "Ana", SegundoNombre = "", Apellido = "Ruiz", SegundoApellido = "Soto", MedicoId = medico.MedicoId
+            });
+        }
+
+        [Fact]
+        public void CreatedExpedienteIsFoundByNumberAndByNameAndKeepsItsData()
+        {
+            var medico = TestDatabase.NewMedico();
+            var service = new PacienteService();
+            var paciente = NewPaciente(medico, "A-17");
+            var ids = new List<int> { medico.MedicoId };
+
+            Assert.Equal(paciente.Id, service.Search("A-17", ids).Rows[0]["Id"]);
+            Assert.Equal(paciente.Id, service.Search("ana soto", ids).Rows.Cast<System.Data.DataRow>().Single()["Id"]);
+            Assert.Equal(0, service.Search("A-17", new List<int> { TestDatabase.NewMedico().MedicoId }).Rows.Count);
+            Assert.Equal("Ana Ruiz Soto", service.GetPacienteFullName(paciente.Id));
+
+            paciente.Telefono = "555-0101";
+            paciente.FechaDeNacimiento = new DateTime(1980, 5, 17);
+            paciente.Foto = new byte[] { 1, 2, 3 };
+            paciente.HistoriaBasica.Smokes = true;
+            service.Save(paciente);
+            var read = service.Get(paciente.Id);
+            Assert.Equal("555-0101", read.Telefono);
+            Assert.Equal(new DateTime(1980, 5, 17), read.FechaDeNacimiento);
+            Assert.Equal(new byte[] { 1, 2, 3 }, read.Foto);
+            Assert.True(read.HistoriaBasica.Smokes);
+        }
+
+        [Fact]
+        public void ReceptionistSearchesOnlyHerDoctorsExpedientes()
+        {
+            var suyo = TestDatabase.NewMedico();
+            var otro = TestDatabase.NewMedico();
+            NewPaciente(suyo, "R-1");
+            NewPaciente(otro, "R-2");
+            int usuarioId = Convert.ToInt32(SqlServerHelper.ExecuteScalar(
+                "INSERT INTO usuario (nombredeusuario, password, usuariotipo) VALUES ($1, '', 2) RETURNING id", "recep" + Guid.NewGuid().ToString("N")));
+            var recepcionista = new Recepcionista
+            {
+                Id = usuarioId,
+                RecepcionistaId = Convert.ToInt32(SqlServerHelper.ExecuteScalar("INSERT INTO recepcionista (usuarioid) VALUES ($1) RETURNING id", usuarioId))
+            };
+            SqlServerHelper.ExecuteNonQuery("INSERT INTO medicorecepcionista (medicoid, recepcionistaid) VALUES ($1, $2)", suyo.MedicoId, recepcionista.RecepcionistaId);
+
+            var service = new PacienteService();
+            var medicoIds = service.GetMedicos(recepcionista).Select(m => m.MedicoId).ToList();
+            Assert.Equal(new[] { suyo.MedicoId }, medicoIds);
+            var rows = service.Search("", medicoIds).Rows.Cast<System.Data.DataRow>().Select(r => r["Expediente"]).ToList();
+            Assert.Equal(new object[] { "R-1" }, rows);
+        }
+
+        [Fact]
+        public void DrugAddedAndRemovedLeavesTheGridRight()
+        {
+            var paciente = NewPaciente(TestDatabase.NewMedico(), "D-1");
+            var service = new DrugService();
+            service.Save(new Drug { PacienteId = paciente.Id, Name = "Tabaco", Toxiticy = "Alta" });
+            var removed = service.Save(new Drug { PacienteId = paciente.Id, Name = "Cafeína", StartDate = new DateTime(2020, 1, 1) });
+            service.Remove(removed.Id);
+
+            var table = service.ToDataSet(service.GetByPacienteId(paciente.Id)).Tables["TABLE"];
+            Assert.Equal("Name Category Toxiticy Dependence OtherNames StartDate EndDate Id PacienteId FechaDeCreacion IsDeleted",
+                string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
+            Assert.Equal("Tabaco", table.Rows.Cast<System.Data.DataRow>().Single()["Name"]);
+            Assert.Equal("Alta", new PacienteService().Get(paciente.Id).HistoriaBasica.Drugs.Single().Toxiticy);
+        }
+
+        [Fact]
+        public void FiftiethExpedienteNeedsActivationUnderTheEvaluationLicence()
+        {
+            var licence = new ActivacionDataProvider();
+            licence.SetDemoKey();
+            licence.GetCurrentLicense();
+            TestDatabase.Clear("paciente");
+            var medico = TestDatabase.NewMedico();
+            int count;
+            for (int i = 1; i < ActivacionDataProvider.LimiteDeExpedientes; i++) NewPaciente(medico, i.ToString());
+            Assert.False(licence.NeedsActivation(out count));
+
+            NewPaciente(medico, "50");
+            Assert.True(licence.NeedsActivation(out count));
+            Assert.Equal(50, count);
+            TestDatabase.Clear("paciente");
+        }
+    }
+}
