@@ -69,6 +69,7 @@ namespace MIBETO.Manager
             System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode("Soporte para Red");
             System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode("Médicos");
             System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("Vademecum");
+            System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("Horarios");
             System.Windows.Forms.TreeNode treeNode9 = new System.Windows.Forms.TreeNode("Respaldos");
             System.Windows.Forms.TreeNode treeNode10 = new System.Windows.Forms.TreeNode("General");
             System.Windows.Forms.TreeNode treeNode11 = new System.Windows.Forms.TreeNode("Administración");
@@ -268,6 +269,8 @@ namespace MIBETO.Manager
             treeNode3.Text = "Médicos";
             treeNode4.Name = "node_Vademecum";
             treeNode4.Text = "Vademecum";
+            treeNode5.Name = "node_Horarios";
+            treeNode5.Text = "Horarios";
             treeNode9.Name = "node_Respaldos";
             treeNode9.Text = "Respaldos";
             treeNode10.Name = "node_General";
@@ -278,6 +281,7 @@ namespace MIBETO.Manager
             treeNode2,
             treeNode3,
             treeNode4,
+            treeNode5,
             treeNode9,
             treeNode10,
             treeNode11});

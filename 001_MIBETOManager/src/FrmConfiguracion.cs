@@ -17,7 +17,8 @@ namespace MIBETO.Manager
     /// </summary>
     public partial class FrmConfiguracion : Form
     {
-        
+        private readonly bool _startInSafeMode;
+
         #region Constructors
 
         /// <summary>
@@ -26,6 +27,7 @@ namespace MIBETO.Manager
         public FrmConfiguracion(bool startInSafeMode)
         {
             InitializeComponent();
+            _startInSafeMode = startInSafeMode;
             LoadTabs(startInSafeMode);
         }
 
@@ -78,6 +80,7 @@ namespace MIBETO.Manager
             xtraTabControl_Configuracion.TabPages.Remove(xtraTabPage_Vademecum);
             xtraTabControl_Configuracion.TabPages.Remove(xtraTabPage_Respaldos);
             xtraTabControl_Configuracion.TabPages.Remove(xtraTabPage_Administracion);
+            xtraTabControl_Configuracion.TabPages.Remove(xtraTabPage_Agenda);
             return;
 
         }
@@ -97,6 +100,7 @@ namespace MIBETO.Manager
                     case "node_Administracion":
                     case "node_Usuarios":
                     case "node_Respaldos":
+                    case "node_Horarios":
                         treeView_Configuracion.Nodes.Remove(tn);
                         continue;
                 }
@@ -159,12 +163,14 @@ namespace MIBETO.Manager
 
             // The && chain stops at the first control whose SaveControl returns false, so later
             // controls are not saved and no message is shown. Only the network, general and agenda
-            // controls are saved here.
-            if (!(ctrlSoporteParaRed1.SaveControl() && ctrlGeneralInfo1.SaveControl() && ctrlAgenda1.SaveControl())) return;
+            // controls are saved here; in safe mode the agenda was never loaded, so it is skipped.
+            if (!(ctrlSoporteParaRed1.SaveControl() && ctrlGeneralInfo1.SaveControl() && (_startInSafeMode || ctrlAgenda1.SaveControl()))) return;
             MessageBox.Show("Los cambios han sido guardados exitosamente.", "Mensaje del Sistema",
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-            // Doctors and the drug reference are reloaded only after all three saves succeed.
+            // Doctors and the drug reference are reloaded only after all three saves succeed,
+            // and not in safe mode, where the database is down.
+            if (_startInSafeMode) return;
             LoadUsuariosTab();
             LoadVademecumTab();
 

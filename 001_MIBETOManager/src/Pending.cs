@@ -7,15 +7,6 @@ using MIBETO.Core.Entities;
 
 namespace MIBETO.Manager.Classes
 {
-    // issue 4
-    public static class Splasher
-    {
-        public static string Status { set { } }
-        public static void Show(Type splashFormType) { }
-        public static void Pause(int milliseconds) { }
-        public static void Close() { }
-    }
-
     // issue 5
     public class NetworkBrowser
     {
@@ -25,16 +16,6 @@ namespace MIBETO.Manager.Classes
 
 namespace MIBETO.Manager.PopUps
 {
-    // issue 4
-    public class FrmSplashScreen : Form { }
-
-    // issue 4
-    public class FrmLogin : Form
-    {
-        public FrmLogin(bool startInSafeMode) { }
-        public Usuario LoginUsuario { get; private set; }
-    }
-
     // issue 5
     public class FrmEasyShare : Form
     {
@@ -54,39 +35,4 @@ namespace MIBETO.Manager.PopUps
     {
         public FrmReassignedExpedientes(int medicoId) { }
     }
-}
-
-namespace MIBETO.Manager.Controls
-{
-    // issue 6
-    public class CtrlGeneralInfo : DevExpress.XtraEditors.XtraUserControl
-    {
-        public void LoadControl() { }
-        public bool SaveControl() { return true; }
-    }
-
-    // issue 6
-    public class CtrlAgenda : DevExpress.XtraEditors.XtraUserControl
-    {
-        public void LoadControl() { }
-        public bool SaveControl() { return true; }
-    }
-
-    // issue 6
-    public class CtrlVademecum : DevExpress.XtraEditors.XtraUserControl
-    {
-        public void LoadControl() { }
-    }
-
-    // issue 6
-    public class CtrlRespaldos : DevExpress.XtraEditors.XtraUserControl
-    {
-        public void LoadControl() { }
-    }
-
-    // issue 6
-    public class CtrlAdministracion : DevExpress.XtraEditors.XtraUserControl { }
-
-    // issue 6
-    public class CtrlImportPacientes : DevExpress.XtraEditors.XtraUserControl { }
 }

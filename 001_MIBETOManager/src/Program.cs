@@ -149,7 +149,7 @@ namespace MIBETO.Manager {
                 {
 
                     DialogResult dr =  MessageBox.Show(
-                        string.Format("Consultorio Virtual no ha podido conectarse a la base de datos localizada en: \"{0}\n\r. ¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()),
+                        string.Format("Consultorio Virtual no ha podido conectarse a la base de datos localizada en: \"{0}\".\r\n¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()),
                         "Error",
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Warning);
@@ -158,11 +158,10 @@ namespace MIBETO.Manager {
                     if (dr == DialogResult.Yes)
                     {
                         security.SetWorkMode(CvSecurity.WorkMode.Local);
-                        // The result of this retry is ignored, so true is returned even if the
-                        // local connection also fails; that retry may already have started safe
-                        // mode.
-                        IsDbConnectionAvailable(loadWithSplash);
-                        return true;
+                        security.SetServerName("LOCAL");
+                        // The retry's result is returned: when the local connection also fails,
+                        // that retry has already run safe mode and returns false.
+                        return IsDbConnectionAvailable(loadWithSplash);
                     }
                         // Declining the switch to the local database ends the process with exit
                         // code 1.
@@ -173,7 +172,7 @@ namespace MIBETO.Manager {
                 {
                     
                     MessageBox.Show(
-                        "Consultorio Virtual no ha podido conectarse a su base de datos local. \n\r\n\rEl programa empezará en Modo Seguro.",
+                        "Consultorio Virtual no ha podido conectarse a su base de datos local. \r\n\r\nEl programa empezará en Modo Seguro.",
                         "Error",
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
@@ -210,7 +209,7 @@ namespace MIBETO.Manager {
             bool needsActivation = activacionDataProvider.NeedsActivation(out expedienteCount);
             if (needsActivation)
             {
-                string msg = String.Format("La versión Básica de Consultorio Virtual le permite ingresar hasta 50 expedientes al sistema.\n\r\n\rHemos detectado {0} expedientes en el sistema.\n\r\n\rPara poder utilizar la herramienta de configuración, debera adquirir una licencia de uso ó reducir el número de expedientes en el sistema.\n\r\n\rEl programa se cerrará a continuación.",expedienteCount.ToString());
+                string msg = String.Format("La versión Básica de Consultorio Virtual le permite ingresar hasta 50 expedientes al sistema.\r\n\r\nHemos detectado {0} expedientes en el sistema.\r\n\r\nPara poder utilizar la herramienta de configuración, debera adquirir una licencia de uso ó reducir el número de expedientes en el sistema.\r\n\r\nEl programa se cerrará a continuación.",expedienteCount.ToString());
                 MessageBox.Show(msg);
                 Environment.Exit(1);
 

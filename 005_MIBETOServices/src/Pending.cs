@@ -55,18 +55,11 @@ namespace MIBETO.Services
         public UpgradeResult UpgradeVersion(int fromVersion, int toVersion) { throw new NotImplementedException(); }
     }
 
-    // issue 9
-    public class PacienteService
+    // issue 9 (Save is in PacienteService.cs)
+    public partial class PacienteService
     {
-        public Paciente Save(Paciente paciente) { throw new NotImplementedException(); }
         public Paciente Get(int pacienteId) { throw new NotImplementedException(); }
         public string GetPacienteFullName(int pacienteId) { throw new NotImplementedException(); }
-    }
-
-    // issue 9
-    public class ConsultaService
-    {
-        public Consulta Save(Consulta consulta) { throw new NotImplementedException(); }
     }
 
     // issue 9
