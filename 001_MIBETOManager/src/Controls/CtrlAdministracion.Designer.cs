@@ -13,21 +13,12 @@ namespace MIBETO.Manager.Controls
             this.ctrlImportPacientes1 = new MIBETO.Manager.Controls.CtrlImportPacientes();
             this.groupControl_Import.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // groupControl_Import
-            // 
             this.groupControl_Import.Controls.Add(this.ctrlImportPacientes1);
             this.groupControl_Import.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl_Import.Name = "groupControl_Import";
             this.groupControl_Import.Text = "Importar Expedientes";
-            // 
-            // ctrlImportPacientes1
-            // 
             this.ctrlImportPacientes1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctrlImportPacientes1.Name = "ctrlImportPacientes1";
-            // 
-            // CtrlAdministracion (fills its tab page)
-            // 
             this.Controls.Add(this.groupControl_Import);
             this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "CtrlAdministracion";

@@ -30,52 +30,22 @@ namespace MIBETO.Manager.Controls
             this.spinEdit_DuracionCita = new DevExpress.XtraEditors.SpinEdit();
             this.dxErrorProvider_Agenda = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.SuspendLayout();
-            // 
-            // labelControl_HoraInicio
-            // 
             this.labelControl_HoraInicio.Location = new System.Drawing.Point(15, 23);
-            this.labelControl_HoraInicio.Name = "labelControl_HoraInicio";
             this.labelControl_HoraInicio.Text = "Hora de inicio (HH:mm):";
-            // 
-            // labelControl_HoraFin
-            // 
             this.labelControl_HoraFin.Location = new System.Drawing.Point(15, 55);
-            this.labelControl_HoraFin.Name = "labelControl_HoraFin";
             this.labelControl_HoraFin.Text = "Hora de fin (HH:mm):";
-            // 
-            // labelControl_DuracionCita
-            // 
             this.labelControl_DuracionCita.Location = new System.Drawing.Point(15, 87);
-            this.labelControl_DuracionCita.Name = "labelControl_DuracionCita";
             this.labelControl_DuracionCita.Text = "Duración de la cita (minutos):";
-            // 
-            // txt_HoraInicio
-            // 
             this.txt_HoraInicio.Location = new System.Drawing.Point(190, 20);
             this.txt_HoraInicio.Name = "txt_HoraInicio";
             this.txt_HoraInicio.Size = new System.Drawing.Size(80, 20);
-            this.txt_HoraInicio.TabIndex = 0;
-            // 
-            // txt_HoraFin
-            // 
             this.txt_HoraFin.Location = new System.Drawing.Point(190, 52);
             this.txt_HoraFin.Name = "txt_HoraFin";
             this.txt_HoraFin.Size = new System.Drawing.Size(80, 20);
-            this.txt_HoraFin.TabIndex = 1;
-            // 
-            // spinEdit_DuracionCita
-            // 
             this.spinEdit_DuracionCita.Location = new System.Drawing.Point(190, 84);
             this.spinEdit_DuracionCita.Name = "spinEdit_DuracionCita";
             this.spinEdit_DuracionCita.Size = new System.Drawing.Size(80, 20);
-            this.spinEdit_DuracionCita.TabIndex = 2;
-            // 
-            // dxErrorProvider_Agenda
-            // 
             this.dxErrorProvider_Agenda.ContainerControl = this;
-            // 
-            // CtrlAgenda
-            // 
             this.Controls.Add(this.labelControl_HoraInicio);
             this.Controls.Add(this.labelControl_HoraFin);
             this.Controls.Add(this.labelControl_DuracionCita);

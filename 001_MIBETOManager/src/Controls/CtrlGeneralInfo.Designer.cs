@@ -26,44 +26,22 @@ namespace MIBETO.Manager.Controls
             this.memoEdit_Info = new DevExpress.XtraEditors.MemoEdit();
             this.dxErrorProvider_General = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.SuspendLayout();
-            // 
-            // labelControl_Cultura
-            // 
             this.labelControl_Cultura.Location = new System.Drawing.Point(15, 23);
-            this.labelControl_Cultura.Name = "labelControl_Cultura";
             this.labelControl_Cultura.Text = "Idioma y región (cultura):";
-            // 
-            // txt_Cultura
-            // 
             this.txt_Cultura.Location = new System.Drawing.Point(170, 20);
             this.txt_Cultura.Name = "txt_Cultura";
             this.txt_Cultura.Size = new System.Drawing.Size(100, 20);
-            this.txt_Cultura.TabIndex = 0;
-            // 
-            // chk_LoadWithSplash
-            // 
             this.chk_LoadWithSplash.Location = new System.Drawing.Point(13, 55);
             this.chk_LoadWithSplash.Name = "chk_LoadWithSplash";
             this.chk_LoadWithSplash.Properties.Caption = "Mostrar la pantalla de bienvenida al iniciar";
             this.chk_LoadWithSplash.Size = new System.Drawing.Size(300, 19);
-            this.chk_LoadWithSplash.TabIndex = 1;
-            // 
-            // memoEdit_Info
-            // 
             this.memoEdit_Info.EditValue = "Los cambios se aplican la próxima vez que se inicie el programa.";
             this.memoEdit_Info.Location = new System.Drawing.Point(15, 90);
             this.memoEdit_Info.Name = "memoEdit_Info";
             this.memoEdit_Info.Properties.Appearance.BackColor = System.Drawing.Color.MistyRose;
             this.memoEdit_Info.Properties.ReadOnly = true;
             this.memoEdit_Info.Size = new System.Drawing.Size(600, 25);
-            this.memoEdit_Info.TabIndex = 2;
-            // 
-            // dxErrorProvider_General
-            // 
             this.dxErrorProvider_General.ContainerControl = this;
-            // 
-            // CtrlGeneralInfo
-            // 
             this.Controls.Add(this.labelControl_Cultura);
             this.Controls.Add(this.txt_Cultura);
             this.Controls.Add(this.chk_LoadWithSplash);

@@ -38,11 +38,7 @@ namespace MIBETO.Manager.Controls
             this.dxErrorProvider_Import = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.openFileDialog_Csv = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
-            // 
-            // labelControl_Archivo, txt_Archivo, btn_Examinar
-            // 
             this.labelControl_Archivo.Location = new System.Drawing.Point(5, 10);
-            this.labelControl_Archivo.Name = "labelControl_Archivo";
             this.labelControl_Archivo.Text = "Archivo CSV:";
             this.txt_Archivo.Location = new System.Drawing.Point(80, 7);
             this.txt_Archivo.Name = "txt_Archivo";
@@ -52,51 +48,29 @@ namespace MIBETO.Manager.Controls
             this.btn_Examinar.Location = new System.Drawing.Point(490, 4);
             this.btn_Examinar.Name = "btn_Examinar";
             this.btn_Examinar.Size = new System.Drawing.Size(120, 27);
-            this.btn_Examinar.TabIndex = 0;
             this.btn_Examinar.Text = "Examinar...";
             this.btn_Examinar.Click += new System.EventHandler(this.BtnExaminarClick);
-            // 
-            // labelControl_Medico, lookUpEdit_Medico, btn_Importar
-            // 
             this.labelControl_Medico.Location = new System.Drawing.Point(5, 42);
-            this.labelControl_Medico.Name = "labelControl_Medico";
             this.labelControl_Medico.Text = "Médico:";
             this.lookUpEdit_Medico.Location = new System.Drawing.Point(80, 39);
             this.lookUpEdit_Medico.Name = "lookUpEdit_Medico";
             this.lookUpEdit_Medico.Size = new System.Drawing.Size(200, 20);
-            this.lookUpEdit_Medico.TabIndex = 1;
             this.btn_Importar.Image = global::MIBETO.Manager.Properties.Resources.Check_16x16;
             this.btn_Importar.Location = new System.Drawing.Point(490, 36);
             this.btn_Importar.Name = "btn_Importar";
             this.btn_Importar.Size = new System.Drawing.Size(120, 27);
-            this.btn_Importar.TabIndex = 2;
             this.btn_Importar.Text = "Importar";
             this.btn_Importar.Click += new System.EventHandler(this.BtnImportarClick);
-            // 
-            // gridControl_Filas
-            // 
             this.gridControl_Filas.Location = new System.Drawing.Point(5, 70);
             this.gridControl_Filas.MainView = this.gridView_Filas;
             this.gridControl_Filas.Name = "gridControl_Filas";
             this.gridControl_Filas.Size = new System.Drawing.Size(605, 230);
-            // 
-            // memoEdit_Errores
-            // 
             this.memoEdit_Errores.Location = new System.Drawing.Point(5, 306);
             this.memoEdit_Errores.Name = "memoEdit_Errores";
             this.memoEdit_Errores.Properties.ReadOnly = true;
             this.memoEdit_Errores.Size = new System.Drawing.Size(605, 80);
-            // 
-            // dxErrorProvider_Import
-            // 
             this.dxErrorProvider_Import.ContainerControl = this;
-            // 
-            // openFileDialog_Csv
-            // 
             this.openFileDialog_Csv.Filter = "Archivos CSV (*.csv)|*.csv";
-            // 
-            // CtrlImportPacientes
-            // 
             this.Controls.Add(this.labelControl_Archivo);
             this.Controls.Add(this.txt_Archivo);
             this.Controls.Add(this.btn_Examinar);

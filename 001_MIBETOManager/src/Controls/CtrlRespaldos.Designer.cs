@@ -25,42 +25,23 @@ namespace MIBETO.Manager.Controls
             this.btn_Respaldar = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Restaurar = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // labelControl_Carpeta
-            // 
             this.labelControl_Carpeta.Location = new System.Drawing.Point(5, 8);
-            this.labelControl_Carpeta.Name = "labelControl_Carpeta";
-            // 
-            // gridControl_Respaldos
-            // 
             this.gridControl_Respaldos.Location = new System.Drawing.Point(5, 30);
             this.gridControl_Respaldos.MainView = this.gridView_Respaldos;
             this.gridControl_Respaldos.Name = "gridControl_Respaldos";
             this.gridControl_Respaldos.Size = new System.Drawing.Size(629, 330);
-            this.gridControl_Respaldos.TabIndex = 0;
-            // 
-            // btn_Respaldar
-            // 
             this.btn_Respaldar.Image = global::MIBETO.Manager.Properties.Resources.Save_32x32;
             this.btn_Respaldar.Location = new System.Drawing.Point(5, 368);
             this.btn_Respaldar.Name = "btn_Respaldar";
             this.btn_Respaldar.Size = new System.Drawing.Size(130, 45);
-            this.btn_Respaldar.TabIndex = 1;
             this.btn_Respaldar.Text = "Respaldar";
             this.btn_Respaldar.Click += new System.EventHandler(this.BtnRespaldarClick);
-            // 
-            // btn_Restaurar
-            // 
             this.btn_Restaurar.Image = global::MIBETO.Manager.Properties.Resources.Open_24x24;
             this.btn_Restaurar.Location = new System.Drawing.Point(141, 368);
             this.btn_Restaurar.Name = "btn_Restaurar";
             this.btn_Restaurar.Size = new System.Drawing.Size(130, 45);
-            this.btn_Restaurar.TabIndex = 2;
             this.btn_Restaurar.Text = "Restaurar";
             this.btn_Restaurar.Click += new System.EventHandler(this.BtnRestaurarClick);
-            // 
-            // CtrlRespaldos
-            // 
             this.Controls.Add(this.labelControl_Carpeta);
             this.Controls.Add(this.gridControl_Respaldos);
             this.Controls.Add(this.btn_Respaldar);

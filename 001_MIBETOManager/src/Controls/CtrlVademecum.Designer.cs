@@ -38,76 +38,46 @@ namespace MIBETO.Manager.Controls
             this.btn_Guardar = new DevExpress.XtraEditors.SimpleButton();
             this.dxErrorProvider_Vademecum = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.SuspendLayout();
-            // 
-            // gridControl_Vademecum
-            // 
             this.gridControl_Vademecum.Location = new System.Drawing.Point(5, 5);
             this.gridControl_Vademecum.MainView = this.gridView_Vademecum;
             this.gridControl_Vademecum.Name = "gridControl_Vademecum";
             this.gridControl_Vademecum.Size = new System.Drawing.Size(629, 250);
-            this.gridControl_Vademecum.TabIndex = 0;
-            // 
-            // btn_Agregar, btn_Editar, btn_Eliminar
-            // 
             this.btn_Agregar.Image = global::MIBETO.Manager.Properties.Resources.Add_16x16;
             this.btn_Agregar.Location = new System.Drawing.Point(5, 261);
             this.btn_Agregar.Name = "btn_Agregar";
             this.btn_Agregar.Size = new System.Drawing.Size(95, 23);
-            this.btn_Agregar.TabIndex = 1;
             this.btn_Agregar.Text = "Agregar";
             this.btn_Agregar.Click += new System.EventHandler(this.BtnAgregarClick);
             this.btn_Editar.Image = global::MIBETO.Manager.Properties.Resources.Edit_16x16;
             this.btn_Editar.Location = new System.Drawing.Point(106, 261);
             this.btn_Editar.Name = "btn_Editar";
             this.btn_Editar.Size = new System.Drawing.Size(95, 23);
-            this.btn_Editar.TabIndex = 2;
             this.btn_Editar.Text = "Editar";
             this.btn_Editar.Click += new System.EventHandler(this.BtnEditarClick);
             this.btn_Eliminar.Image = global::MIBETO.Manager.Properties.Resources.Delete_16x16;
             this.btn_Eliminar.Location = new System.Drawing.Point(207, 261);
             this.btn_Eliminar.Name = "btn_Eliminar";
             this.btn_Eliminar.Size = new System.Drawing.Size(95, 23);
-            this.btn_Eliminar.TabIndex = 3;
             this.btn_Eliminar.Text = "Eliminar";
             this.btn_Eliminar.Click += new System.EventHandler(this.BtnEliminarClick);
-            // 
-            // labelControl_Nombre, txt_Nombre
-            // 
             this.labelControl_Nombre.Location = new System.Drawing.Point(5, 297);
-            this.labelControl_Nombre.Name = "labelControl_Nombre";
             this.labelControl_Nombre.Text = "Nombre:";
             this.txt_Nombre.Location = new System.Drawing.Point(85, 294);
             this.txt_Nombre.Name = "txt_Nombre";
             this.txt_Nombre.Properties.MaxLength = 150;
             this.txt_Nombre.Size = new System.Drawing.Size(300, 20);
-            this.txt_Nombre.TabIndex = 4;
-            // 
-            // labelControl_Descripcion, memoEdit_Descripcion
-            // 
             this.labelControl_Descripcion.Location = new System.Drawing.Point(5, 323);
-            this.labelControl_Descripcion.Name = "labelControl_Descripcion";
             this.labelControl_Descripcion.Text = "Descripción:";
             this.memoEdit_Descripcion.Location = new System.Drawing.Point(85, 320);
             this.memoEdit_Descripcion.Name = "memoEdit_Descripcion";
             this.memoEdit_Descripcion.Size = new System.Drawing.Size(549, 70);
-            this.memoEdit_Descripcion.TabIndex = 5;
-            // 
-            // btn_Guardar
-            // 
             this.btn_Guardar.Image = global::MIBETO.Manager.Properties.Resources.Check_16x16;
             this.btn_Guardar.Location = new System.Drawing.Point(539, 396);
             this.btn_Guardar.Name = "btn_Guardar";
             this.btn_Guardar.Size = new System.Drawing.Size(95, 23);
-            this.btn_Guardar.TabIndex = 6;
             this.btn_Guardar.Text = "Guardar";
             this.btn_Guardar.Click += new System.EventHandler(this.BtnGuardarClick);
-            // 
-            // dxErrorProvider_Vademecum
-            // 
             this.dxErrorProvider_Vademecum.ContainerControl = this;
-            // 
-            // CtrlVademecum
-            // 
             this.Controls.Add(this.gridControl_Vademecum);
             this.Controls.Add(this.btn_Agregar);
             this.Controls.Add(this.btn_Editar);

@@ -30,61 +30,31 @@ namespace MIBETO.Manager.PopUps
             this.btn_Cancelar = new DevExpress.XtraEditors.SimpleButton();
             this.dxErrorProvider_Login = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             this.SuspendLayout();
-            // 
-            // labelControl_Usuario
-            // 
             this.labelControl_Usuario.Location = new System.Drawing.Point(20, 23);
-            this.labelControl_Usuario.Name = "labelControl_Usuario";
             this.labelControl_Usuario.Text = "Usuario:";
-            // 
-            // labelControl_Password
-            // 
             this.labelControl_Password.Location = new System.Drawing.Point(20, 55);
-            this.labelControl_Password.Name = "labelControl_Password";
             this.labelControl_Password.Text = "Contraseña:";
-            // 
-            // txt_Usuario
-            // 
             this.txt_Usuario.Location = new System.Drawing.Point(100, 20);
             this.txt_Usuario.Name = "txt_Usuario";
             this.txt_Usuario.Properties.MaxLength = 50;
             this.txt_Usuario.Size = new System.Drawing.Size(180, 20);
-            this.txt_Usuario.TabIndex = 0;
-            // 
-            // txt_Password
-            // 
             this.txt_Password.Location = new System.Drawing.Point(100, 52);
             this.txt_Password.Name = "txt_Password";
             this.txt_Password.Properties.PasswordChar = '*';
             this.txt_Password.Size = new System.Drawing.Size(180, 20);
-            this.txt_Password.TabIndex = 1;
-            // 
-            // btn_Aceptar
-            // 
             this.btn_Aceptar.Image = global::MIBETO.Manager.Properties.Resources.Check_16x16;
             this.btn_Aceptar.Location = new System.Drawing.Point(100, 90);
             this.btn_Aceptar.Name = "btn_Aceptar";
             this.btn_Aceptar.Size = new System.Drawing.Size(87, 25);
-            this.btn_Aceptar.TabIndex = 2;
             this.btn_Aceptar.Text = "Aceptar";
             this.btn_Aceptar.Click += new System.EventHandler(this.BtnAceptarClick);
-            // 
-            // btn_Cancelar
-            // 
             this.btn_Cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btn_Cancelar.Image = global::MIBETO.Manager.Properties.Resources.Cancel_16x16;
             this.btn_Cancelar.Location = new System.Drawing.Point(193, 90);
             this.btn_Cancelar.Name = "btn_Cancelar";
             this.btn_Cancelar.Size = new System.Drawing.Size(87, 25);
-            this.btn_Cancelar.TabIndex = 3;
             this.btn_Cancelar.Text = "Cancelar";
-            // 
-            // dxErrorProvider_Login
-            // 
             this.dxErrorProvider_Login.ContainerControl = this;
-            // 
-            // FrmLogin
-            // 
             this.AcceptButton = this.btn_Aceptar;
             this.CancelButton = this.btn_Cancelar;
             this.ClientSize = new System.Drawing.Size(310, 135);

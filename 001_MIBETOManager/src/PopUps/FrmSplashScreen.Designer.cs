@@ -14,30 +14,16 @@ namespace MIBETO.Manager.PopUps
             this.labelControl_Titulo = new DevExpress.XtraEditors.LabelControl();
             this.labelControl_Status = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
-            // 
-            // pictureEdit_Logo
-            // 
             this.pictureEdit_Logo.EditValue = global::MIBETO.Manager.Properties.Resources.consultorio_virtual_logo;
             this.pictureEdit_Logo.Location = new System.Drawing.Point(20, 20);
             this.pictureEdit_Logo.Name = "pictureEdit_Logo";
             this.pictureEdit_Logo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pictureEdit_Logo.Size = new System.Drawing.Size(64, 64);
-            // 
-            // labelControl_Titulo
-            // 
             this.labelControl_Titulo.Font = new System.Drawing.Font("Tahoma", 18F, System.Drawing.FontStyle.Bold);
             this.labelControl_Titulo.Location = new System.Drawing.Point(95, 35);
-            this.labelControl_Titulo.Name = "labelControl_Titulo";
             this.labelControl_Titulo.Text = "Consultorio Virtual 5";
-            // 
-            // labelControl_Status
-            // 
             this.labelControl_Status.Location = new System.Drawing.Point(20, 150);
-            this.labelControl_Status.Name = "labelControl_Status";
             this.labelControl_Status.Text = "Cargando...";
-            // 
-            // FrmSplashScreen
-            // 
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(420, 180);
             this.Controls.Add(this.pictureEdit_Logo);
