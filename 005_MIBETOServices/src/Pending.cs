@@ -81,22 +81,4 @@ namespace MIBETO.Services
         public List<Drug> GetByPacienteId(int pacienteId) { throw new NotImplementedException(); }
         public void Remove(int drugId) { throw new NotImplementedException(); }
     }
-
-    // issue 10
-    public class AccessControlService
-    {
-        public bool CheckAccessControl(AccessControlModule.AccessControlModulesEnum modulo, int usuarioId, int medicoId) { return true; }
-    }
-
-    // issue 10
-    public class ConfigurationUsuarioService
-    {
-        public ConfigurationUsuario GetOrSetIfDoesntExist(int usuarioId, ConfigUsuarioCategoria categoria, string defaultValue) { return null; }
-    }
-
-    // issue 10
-    public class RecepcionistaService
-    {
-        public Recepcionista Get(int recepcionistaId) { throw new NotImplementedException(); }
-    }
 }
