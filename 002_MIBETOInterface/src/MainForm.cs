@@ -573,8 +573,8 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                // The doctor's access is checked before the selection is tested for > 0.
-                if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
+                // With no doctor chosen (0) nothing opens; otherwise the doctor's access is checked.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
                 {
                     return;
                 }
@@ -780,8 +780,8 @@ namespace MIBETO.Interface
 
                     int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
                     // A receptionist's report access is checked per selected doctor before
-                    // anything opens.
-                    if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
+                    // anything opens; with no doctor chosen (0) nothing opens.
+                    if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
                     {
                         return;
                     }
