@@ -2,12 +2,12 @@ using MIBETO.Core;
 using MIBETO.Core.Entities;
 using MIBETO.Core.Enums;
 using MIBETO.Core.Models;
-using MIBETO.Data.CvSecurity;
 using MIBETO.Data.DataProvider;
 using MIBETO.Interface.Consultorios;
 using MIBETO.Interface.Dashboard;
 using MIBETO.Interface.Medicos;
 using MIBETO.Interface.Pacientes;
+using MIBETO.Interface.PopUps;
 using MIBETO.Interface.Recepcionistas;
 using MIBETO.Interface.Wizards;
 using MIBETO.Services;
@@ -311,9 +311,8 @@ namespace MIBETO.Interface
             var userMode = securityServer.GetWorkMode();
             var userModeText = "Modo: " + userMode;
 
-            // The comparison is exact and case-sensitive. Only "Network" mode appends the server,
-            // e.g. "Modo: Network  //SERVER1".
-            if (userMode.Equals("Network"))
+            // Only Network mode appends the server, e.g. "Modo: Network  //SERVER1".
+            if (userMode == Data.CvSecurity.WorkMode.Network)
             {
                 userModeText = userModeText + "  //" + securityServer.GetServerName();
             }
@@ -544,7 +543,7 @@ namespace MIBETO.Interface
             }
             catch (Exception e)
             {
-                MessageBox.Show(string.Format("Un error se ha producido crear el expediente del paciente {0}.\n\n{1}", paciente.NombreApellido, e.Message), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(string.Format("Un error se ha producido al crear el expediente del paciente {0}.\n\n{1}", paciente.NombreApellido, e.Message), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         #endregion
@@ -1495,7 +1494,7 @@ namespace MIBETO.Interface
             this.ribbonPageGroup1.ItemLinks.Add(this.barSubItem_Activacion);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Configuracion);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
-            this.ribbonPageGroup1.Text = "Configuraión";
+            this.ribbonPageGroup1.Text = "Configuración";
             // 
             // ribbonPageGroup_Listado
             // 

@@ -21,7 +21,7 @@ namespace MIBETO.Interface.PopUps
 
         public string Descripcion
         {
-            get { return string.IsNullOrEmpty(txt_Descripcion.ToString()) ? string.Empty : txt_Descripcion.Text; }
+            get { return string.IsNullOrEmpty(txt_Descripcion.Text) ? string.Empty : txt_Descripcion.Text; }
         }
 
         /// <summary>
@@ -87,7 +87,6 @@ namespace MIBETO.Interface.PopUps
             // 
             // btn_Aceptar
             // 
-            btn_Aceptar.DialogResult = DialogResult.OK;
             btn_Aceptar.Image = Resources.dialog_ok_icon_16;
             btn_Aceptar.Location = new Point(242, 38);
             btn_Aceptar.Name = "btn_Aceptar";

@@ -41,7 +41,7 @@ namespace MIBETO.Interface.PopUps
         public void SetMessage(string message)
         {
             if (string.IsNullOrEmpty(message))
-                message = "Procesando. Espere un momento pora favor...";
+                message = "Procesando. Espere un momento por favor...";
 
             lblMessage.Text = message;
         }
