@@ -91,7 +91,7 @@ namespace MIBETO.Interface
         {
             _waitForm.SetMessage(message);
             _waitForm.IncrementProgressBar(progress);
-            _waitForm.Refresh();
+            Application.DoEvents();
         }
     }
 }

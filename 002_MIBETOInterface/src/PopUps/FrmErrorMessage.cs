@@ -54,8 +54,9 @@ namespace MIBETO.Interface.PopUps
 
         private void BtnSalirClick(object sender, EventArgs e)
         {
-            // Application.Exit raises FormClosing, whose handler then ends the process.
-            Application.Exit();
+            // Close raises FormClosing, whose handler then ends the process. (Under Mono,
+            // Environment.Exit hangs when FormClosing is raised by Application.Exit.)
+            Close();
         }
 
         private void LinkDescargarCvClick(object sender, EventArgs e)
