@@ -17,20 +17,11 @@ namespace MIBETO.Interface
             gridControl_Expedientes = new GridControl();
             gridView_Expedientes = new GridView();
             SuspendLayout();
-            // 
-            // lbl_Total
-            // 
             lbl_Total.Location = new Point(12, 12);
             lbl_Total.Size = new Size(300, 13);
-            // 
-            // gridControl_Expedientes
-            // 
             gridControl_Expedientes.Location = new Point(12, 31);
             gridControl_Expedientes.MainView = gridView_Expedientes;
             gridControl_Expedientes.Size = new Size(560, 320);
-            // 
-            // FrmReportes
-            // 
             ClientSize = new Size(590, 365);
             Controls.AddRange(new System.Windows.Forms.Control[] { lbl_Total, gridControl_Expedientes });
             Name = "FrmReportes";

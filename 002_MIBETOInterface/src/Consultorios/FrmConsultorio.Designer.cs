@@ -23,51 +23,26 @@ namespace MIBETO.Interface.Consultorios
             txt_Telefono = new TextEdit();
             btn_Guardar = new SimpleButton();
             SuspendLayout();
-            // 
-            // lbl_Nombre
-            // 
             lbl_Nombre.Location = new Point(12, 15);
             lbl_Nombre.Text = "Nombre:";
-            // 
-            // lbl_Direccion
-            // 
             lbl_Direccion.Location = new Point(12, 41);
             lbl_Direccion.Text = "Dirección:";
-            // 
-            // lbl_Telefono
-            // 
             lbl_Telefono.Location = new Point(12, 67);
             lbl_Telefono.Text = "Teléfono:";
-            // 
-            // txt_Nombre
-            // 
             txt_Nombre.Location = new Point(90, 12);
             txt_Nombre.Properties.MaxLength = 100;
             txt_Nombre.Size = new Size(300, 20);
-            // 
-            // txt_Direccion
-            // 
             txt_Direccion.Location = new Point(90, 38);
             txt_Direccion.Properties.MaxLength = 200;
             txt_Direccion.Size = new Size(300, 20);
-            // 
-            // txt_Telefono
-            // 
             txt_Telefono.Location = new Point(90, 64);
             txt_Telefono.Properties.MaxLength = 30;
             txt_Telefono.Size = new Size(150, 20);
-            // 
-            // btn_Guardar
-            // 
             btn_Guardar.Image = Properties.Resources.dialog_ok_icon_16;
             btn_Guardar.Location = new Point(290, 96);
-            btn_Guardar.Name = "btn_Guardar";
             btn_Guardar.Size = new Size(100, 23);
             btn_Guardar.Text = "Guardar";
             btn_Guardar.Click += BtnGuardarClick;
-            // 
-            // FrmConsultorio
-            // 
             ClientSize = new Size(410, 135);
             Controls.AddRange(new System.Windows.Forms.Control[] { lbl_Nombre, lbl_Direccion, lbl_Telefono, txt_Nombre, txt_Direccion, txt_Telefono, btn_Guardar });
             Name = "FrmConsultorio";

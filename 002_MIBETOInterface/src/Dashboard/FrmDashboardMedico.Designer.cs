@@ -21,32 +21,17 @@ namespace MIBETO.Interface.Dashboard
             gridControl_Citas = new GridControl();
             gridView_Citas = new GridView();
             SuspendLayout();
-            // 
-            // lbl_Bienvenido
-            // 
             lbl_Bienvenido.Appearance.Font = new Font("Tahoma", 14F, FontStyle.Bold);
             lbl_Bienvenido.Appearance.Options.UseFont = true;
             lbl_Bienvenido.Location = new Point(12, 12);
             lbl_Bienvenido.Size = new Size(500, 25);
-            // 
-            // lbl_Expedientes
-            // 
             lbl_Expedientes.Location = new Point(12, 48);
             lbl_Expedientes.Size = new Size(300, 13);
-            // 
-            // lbl_Citas
-            // 
             lbl_Citas.Location = new Point(12, 74);
             lbl_Citas.Text = "Citas de hoy:";
-            // 
-            // gridControl_Citas
-            // 
             gridControl_Citas.Location = new Point(12, 93);
             gridControl_Citas.MainView = gridView_Citas;
             gridControl_Citas.Size = new Size(500, 250);
-            // 
-            // FrmDashboardMedico
-            // 
             ClientSize = new Size(530, 360);
             Controls.AddRange(new System.Windows.Forms.Control[] { lbl_Bienvenido, lbl_Expedientes, lbl_Citas, gridControl_Citas });
             Name = "FrmDashboard";

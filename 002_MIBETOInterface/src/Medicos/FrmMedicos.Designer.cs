@@ -19,40 +19,21 @@ namespace MIBETO.Interface.Medicos
             txt_Apellido = new TextEdit();
             btn_Guardar = new SimpleButton();
             SuspendLayout();
-            // 
-            // lbl_Nombre
-            // 
             lbl_Nombre.Location = new Point(12, 15);
             lbl_Nombre.Text = "Nombre:";
-            // 
-            // lbl_Apellido
-            // 
             lbl_Apellido.Location = new Point(12, 41);
             lbl_Apellido.Text = "Apellido:";
-            // 
-            // txt_Nombre
-            // 
             txt_Nombre.Location = new Point(90, 12);
             txt_Nombre.Properties.MaxLength = 100;
             txt_Nombre.Size = new Size(250, 20);
-            // 
-            // txt_Apellido
-            // 
             txt_Apellido.Location = new Point(90, 38);
             txt_Apellido.Properties.MaxLength = 100;
             txt_Apellido.Size = new Size(250, 20);
-            // 
-            // btn_Guardar
-            // 
             btn_Guardar.Image = Properties.Resources.dialog_ok_icon_16;
             btn_Guardar.Location = new Point(240, 70);
-            btn_Guardar.Name = "btn_Guardar";
             btn_Guardar.Size = new Size(100, 23);
             btn_Guardar.Text = "Guardar";
             btn_Guardar.Click += BtnGuardarClick;
-            // 
-            // FrmMedicos
-            // 
             ClientSize = new Size(360, 110);
             Controls.AddRange(new System.Windows.Forms.Control[] { lbl_Nombre, lbl_Apellido, txt_Nombre, txt_Apellido, btn_Guardar });
             Name = "FrmMedicos";

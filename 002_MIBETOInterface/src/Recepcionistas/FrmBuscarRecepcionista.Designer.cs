@@ -20,31 +20,19 @@ namespace MIBETO.Interface.Recepcionistas
             btn_Aceptar = new SimpleButton();
             btn_Cancelar = new SimpleButton();
             SuspendLayout();
-            // 
-            // gridControl_Recepcionistas
-            // 
             gridControl_Recepcionistas.Location = new Point(12, 12);
             gridControl_Recepcionistas.MainView = gridView_Recepcionistas;
             gridControl_Recepcionistas.Size = new Size(360, 200);
-            // 
-            // btn_Aceptar
-            // 
             btn_Aceptar.Image = Properties.Resources.dialog_ok_icon_16;
             btn_Aceptar.Location = new Point(272, 220);
             btn_Aceptar.Size = new Size(100, 23);
             btn_Aceptar.Text = "Aceptar";
             btn_Aceptar.Click += BtnAceptarClick;
-            // 
-            // btn_Cancelar
-            // 
             btn_Cancelar.DialogResult = DialogResult.Cancel;
             btn_Cancelar.Image = Properties.Resources.cancel_icon_16;
             btn_Cancelar.Location = new Point(166, 220);
             btn_Cancelar.Size = new Size(100, 23);
             btn_Cancelar.Text = "Cancelar";
-            // 
-            // FrmBuscarRecepcionista
-            // 
             AcceptButton = btn_Aceptar;
             CancelButton = btn_Cancelar;
             ClientSize = new Size(384, 255);

@@ -30,69 +30,36 @@ namespace MIBETO.Interface.Recepcionistas
             btn_Aceptar = new SimpleButton();
             btn_Cancelar = new SimpleButton();
             SuspendLayout();
-            // 
-            // lbl_NombreDeUsuario
-            // 
             lbl_NombreDeUsuario.Location = new Point(12, 15);
             lbl_NombreDeUsuario.Text = "Nombre de usuario:";
-            // 
-            // lbl_Password
-            // 
             lbl_Password.Location = new Point(12, 41);
             lbl_Password.Text = "Contraseña:";
-            // 
-            // lbl_Nombre
-            // 
             lbl_Nombre.Location = new Point(12, 67);
             lbl_Nombre.Text = "Nombre:";
-            // 
-            // lbl_Apellido
-            // 
             lbl_Apellido.Location = new Point(12, 93);
             lbl_Apellido.Text = "Apellido:";
-            // 
-            // txt_NombreDeUsuario
-            // 
             txt_NombreDeUsuario.Location = new Point(130, 12);
             txt_NombreDeUsuario.Properties.MaxLength = 50;
             txt_NombreDeUsuario.Size = new Size(210, 20);
-            // 
-            // txt_Password
-            // 
             txt_Password.Location = new Point(130, 38);
             txt_Password.Properties.PasswordChar = '*';
             txt_Password.Size = new Size(210, 20);
-            // 
-            // txt_Nombre
-            // 
             txt_Nombre.Location = new Point(130, 64);
             txt_Nombre.Properties.MaxLength = 100;
             txt_Nombre.Size = new Size(210, 20);
-            // 
-            // txt_Apellido
-            // 
             txt_Apellido.Location = new Point(130, 90);
             txt_Apellido.Properties.MaxLength = 100;
             txt_Apellido.Size = new Size(210, 20);
-            // 
-            // btn_Aceptar
-            // 
             btn_Aceptar.Image = Properties.Resources.dialog_ok_icon_16;
             btn_Aceptar.Location = new Point(240, 122);
             btn_Aceptar.Size = new Size(100, 23);
             btn_Aceptar.Text = "Aceptar";
             btn_Aceptar.Click += BtnAceptarClick;
-            // 
-            // btn_Cancelar
-            // 
             btn_Cancelar.DialogResult = DialogResult.Cancel;
             btn_Cancelar.Image = Properties.Resources.cancel_icon_16;
             btn_Cancelar.Location = new Point(134, 122);
             btn_Cancelar.Size = new Size(100, 23);
             btn_Cancelar.Text = "Cancelar";
-            // 
-            // FrmRecepcionistaAgregar
-            // 
             AcceptButton = btn_Aceptar;
             CancelButton = btn_Cancelar;
             ClientSize = new Size(360, 160);

@@ -25,56 +25,28 @@ namespace MIBETO.Interface.Recepcionistas
             txt_Password = new TextEdit();
             btn_Guardar = new SimpleButton();
             SuspendLayout();
-            // 
-            // lbl_NombreDeUsuario
-            // 
             lbl_NombreDeUsuario.Location = new Point(12, 15);
             lbl_NombreDeUsuario.Size = new Size(330, 13);
-            // 
-            // lbl_Nombre
-            // 
             lbl_Nombre.Location = new Point(12, 41);
             lbl_Nombre.Text = "Nombre:";
-            // 
-            // lbl_Apellido
-            // 
             lbl_Apellido.Location = new Point(12, 67);
             lbl_Apellido.Text = "Apellido:";
-            // 
-            // lbl_Password
-            // 
             lbl_Password.Location = new Point(12, 93);
             lbl_Password.Text = "Contraseña nueva:";
-            // 
-            // txt_Nombre
-            // 
             txt_Nombre.Location = new Point(130, 38);
             txt_Nombre.Properties.MaxLength = 100;
             txt_Nombre.Size = new Size(210, 20);
-            // 
-            // txt_Apellido
-            // 
             txt_Apellido.Location = new Point(130, 64);
             txt_Apellido.Properties.MaxLength = 100;
             txt_Apellido.Size = new Size(210, 20);
-            // 
-            // txt_Password
-            // 
             txt_Password.Location = new Point(130, 90);
             txt_Password.Properties.PasswordChar = '*';
             txt_Password.Size = new Size(210, 20);
-            // 
-            // btn_Guardar
-            // 
             btn_Guardar.Image = Properties.Resources.dialog_ok_icon_16;
             btn_Guardar.Location = new Point(240, 122);
-            btn_Guardar.Name = "btn_Guardar";
             btn_Guardar.Size = new Size(100, 23);
             btn_Guardar.Text = "Guardar";
             btn_Guardar.Click += BtnGuardarClick;
-            // 
-            // FrmRecepcionistaPerfil
-            // 
             ClientSize = new Size(360, 160);
             Controls.AddRange(new System.Windows.Forms.Control[] { lbl_NombreDeUsuario, lbl_Nombre, lbl_Apellido, lbl_Password, txt_Nombre, txt_Apellido, txt_Password, btn_Guardar });
             Name = "FrmRecepcionistaPerfil";
