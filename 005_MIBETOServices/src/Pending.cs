@@ -9,56 +9,8 @@ using MIBETO.Core.Enums;
 using MIBETO.Core.Models;
 using MIBETO.Services.Interfaces;
 
-namespace MIBETO.Core.Models
-{
-    // issue 8
-    public class UpgradeResult
-    {
-        public bool SuccessfullyTransferAllFiles { get; set; }
-        public string ErrorLog { get; set; }
-    }
-}
-
-namespace MIBETO.Services.Interfaces
-{
-    // issue 8
-    public interface IUpdateService { void ResetUpdateFiles(string appPath); }
-
-    // issue 8
-    public interface IUpdateMajorService { UpgradeResult UpgradeVersion(int fromVersion, int toVersion); }
-}
-
 namespace MIBETO.Services
 {
-    // issue 8
-    public class UpdateService : IUpdateService
-    {
-        public int GetDatabaseVersion() { throw new NotImplementedException(); }
-        public void SetDatabaseVersion(string version) { throw new NotImplementedException(); }
-        public void EncryptUpdateFiles() { throw new NotImplementedException(); }
-        public FileInfo[] GetFiles() { throw new NotImplementedException(); }
-        public int FileVersion(string fileName) { throw new NotImplementedException(); }
-        public bool ProcedureExist(string procedureName) { throw new NotImplementedException(); }
-        public void ProcedureCreateRequirements(int version) { throw new NotImplementedException(); }
-        public bool PerformUpdate(FileInfo updateFile) { throw new NotImplementedException(); }
-        public bool ProcedureCreatePostRequirements(int version) { throw new NotImplementedException(); }
-        public void MoveProcessedFile(FileInfo updateFile) { throw new NotImplementedException(); }
-        public void ResetUpdateFiles(string appPath) { throw new NotImplementedException(); }
-        public string GetTextSoftwareVersion() { return "5.0"; }
-        public string GetTextDatabaseVersion() { return "?"; }
-        public void CheckForUpdate() { throw new NotImplementedException(); }
-        /// <summary>True when an update file's version is above the database's (the start shows FrmUpdateSql).</summary>
-        public bool HasPendingUpdates() { return false; }
-    }
-
-    // issue 8
-    public class UpdateMajorService : IUpdateMajorService
-    {
-        public UpgradeResult UpgradeVersion(int fromVersion, int toVersion) { throw new NotImplementedException(); }
-        /// <summary>True while version-4 expedientes wait to be imported (the start offers FrmUpgradeFrom4To5).</summary>
-        public bool IsUpgradePending() { return false; }
-    }
-
     // issue 9
     public class PacienteService
     {
