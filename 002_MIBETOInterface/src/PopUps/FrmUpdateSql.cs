@@ -129,8 +129,8 @@ namespace MIBETO.Interface.PopUps
                 // ReSharper disable once UnusedVariable
                 var lastProceduresWasCreated = updateService.ProcedureExist("SP_UPDATE_" + fileVersion);
 
-                // Each file's share is rounded, so the shares may not add up to 100. With 3 files
-                // each share is 33, and the total after the last file is 99.
+                // Each file's share is rounded, so the shares may not add up to 100 (with 3 files
+                // each share is 33). The last file's share is adjusted below to reach 100.
                 decimal pctAux = new decimal(1) / updateFilesCount * 100;
                 progressDone = Convert.ToInt32(Math.Round(pctAux));
                 overallProgress += progressDone;
@@ -163,7 +163,7 @@ namespace MIBETO.Interface.PopUps
                 }
 
                 // Ajusta valor de la barra de progreso
-                if (fileCount == updateFiles.Length && (progressDone + overallProgress) != 100)
+                if (fileCount == updateFiles.Length && overallProgress != 100)
                 {
                     progressDone = 100 - (overallProgress - progressDone);
                 }
@@ -206,7 +206,10 @@ namespace MIBETO.Interface.PopUps
             _overallProgress = 100;
             lbl_updateProgress.Text = _overallProgress + "%";
 
-            var updateFinished = (bool) e.Result;
+            // An exception in ProcessUpdate comes in e.Error (reading e.Result would throw it): it
+            // is added to the log and counts as a failed update.
+            var updateFinished = e.Error == null && (bool) e.Result;
+            if (e.Error != null) memoEdit_Log.Text += "\r\n" + e.Error.Message;
             if (updateFinished)
             {
                 btn_Continuar.Text = "Finalizar";
@@ -222,9 +225,10 @@ namespace MIBETO.Interface.PopUps
 
         private void FrmUpdateSqlFormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is allowed before the update starts (the button is enabled) or after it ends
-            // ("Finalizar"). While the update runs, the user must confirm.
-            if (btn_Continuar.Enabled || btn_Continuar.Text == "Finalizar") return;
+            // Closing is allowed before the update starts (the button is enabled), after it ends
+            // ("Finalizar") or by the Application.Exit after a failed update. While the update
+            // runs, the user must confirm.
+            if (btn_Continuar.Enabled || btn_Continuar.Text == "Finalizar" || e.CloseReason == CloseReason.ApplicationExitCall) return;
             var mesRes = MessageBox.Show("Terminar el proceso de actualización antes de que termine puede causar que Consultorio Virtual NO funcione correctamente. ¿Esta seguró que desea cerrar esta ventana sin concluir el proceso?", "Mensaje del Sistema", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             e.Cancel = !(mesRes == DialogResult.OK);
         }

@@ -90,7 +90,7 @@ namespace MIBETO.Interface.Wizards
             }
             catch (Exception ex)
             {
-                DisplayErrorMessage("memoEdit_Warning_Internet",
+                DisplayErrorMessage("memoEdit_Warning",
                     "ERROR: Un error se ha producido al activar Renrefen Virtual.\n\r" + ex.Message);
             }
         }
@@ -201,7 +201,7 @@ namespace MIBETO.Interface.Wizards
 
             // Must run before the page change, so the handler above sends it to wp_Completition.
             FinishWizard();
-            wc_Upgrade.SelectedPageIndex = 2;
+            wc_Upgrade.SelectedPageIndex = 3;
         }
     }
 }
