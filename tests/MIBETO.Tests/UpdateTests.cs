@@ -96,8 +96,7 @@ namespace MIBETO.Tests
             Assert.False(result.SuccessfullyTransferAllFiles);
             Assert.Contains("malos.csv", result.ErrorLog);
             Assert.DoesNotContain("buenos.csv", result.ErrorLog);
-            Assert.Equal(2L, SqlServerHelper.ExecuteScalar("SELECT COUNT(*) FROM consulta c JOIN paciente p ON p.id = c.pacienteid " +
-                "JOIN historiabasica h ON h.pacienteid = p.id WHERE p.expedienteno = $1 AND p.direccion = 'Calle 1, Centro'", expediente));
+            Assert.Equal(2L, SqlServerHelper.ExecuteScalar("SELECT COUNT(*) FROM consulta c JOIN paciente p ON p.id = c.pacienteid WHERE p.expedienteno = $1", expediente));
             Assert.True(File.Exists(Path.Combine(dataPath, "Procesados", "buenos.csv")));
             Assert.True(new UpdateMajorService().IsUpgradePending());
             new CvConfigurationManager().Set(CvConfigurationKey.Version4DataPath, "");

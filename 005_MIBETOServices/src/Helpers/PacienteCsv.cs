@@ -4,34 +4,38 @@ using FileHelpers;
 namespace MIBETO.Services.Helpers
 {
     /// <summary>
-    /// Un renglón del archivo CSV de importación de expedientes (columnas en el orden de
-    /// ColumnsCsvEnum; la primera línea es el encabezado): el paciente y una consulta.
+    /// Una fila del archivo CSV de importación de expedientes, con las columnas en el orden de
+    /// ColumnsCsvEnum (la primera línea trae los encabezados; las fechas van como dd/MM/yyyy).
     /// </summary>
     [DelimitedRecord(","), IgnoreFirst(1), IgnoreEmptyLines]
     public class PacienteCsv
     {
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string ExpedienteNo;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Nombre;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string SegundoNombre;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string ApellidoPaterno;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string ApellidoMaterno;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Direccion;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Colonia;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Ciudad;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Estado;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string CodigoPostal;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string Telefono;
-        [FieldConverter(ConverterKind.Date, "dd/MM/yyyy")] public DateTime? FechaDeNacimiento;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string EstadoCivil;
-        [FieldQuoted(QuoteMode.OptionalForRead)] public string TipoDeSangre;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Observaciones;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Alergias;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Antecedentes;
-        public decimal? Peso;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Sintomas;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Diagnostico;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string Medicamentos;
-        [FieldQuoted(QuoteMode.OptionalForRead, MultilineMode.AllowForRead)] public string EstudiosDeLaboratorio;
-        [FieldConverter(ConverterKind.Date, "dd/MM/yyyy")] public DateTime? FechaDeConsulta;
+        /// <summary>
+        /// Número de línea en el archivo.
+        /// </summary>
+        [FieldHidden] public int Linea { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string ExpedienteNo { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Nombre { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string SegundoNombre { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string ApellidoPaterno { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string ApellidoMaterno { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Direccion { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Colonia { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Ciudad { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Estado { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string CodigoPostal { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Telefono { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth), FieldConverter(ConverterKind.Date, "dd/MM/yyyy")] public DateTime? FechaDeNacimiento { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string EstadoCivil { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string TipoDeSangre { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Observaciones { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Alergias { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Antecedentes { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public decimal? Peso { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Sintomas { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Diagnostico { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string Medicamentos { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth)] public string EstudiosDeLaboratorio { get; set; }
+        [FieldQuoted(QuoteMode.OptionalForBoth), FieldConverter(ConverterKind.Date, "dd/MM/yyyy")] public DateTime? FechaDeConsulta { get; set; }
     }
 }
