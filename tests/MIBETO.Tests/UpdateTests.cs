@@ -1,8 +1,11 @@
 using System;
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using MIBETO.Core;
 using MIBETO.Data;
 using MIBETO.Data.SQLServer;
+using MIBETO.Interface.PopUps;
 using MIBETO.Services;
 using Xunit;
 
@@ -26,26 +29,37 @@ namespace MIBETO.Tests
         private static object Scalar(string sql) { return SqlServerHelper.ExecuteScalar(sql); }
 
         [Fact]
-        public void PendingScriptIsEncryptedAppliedOnceAndTheVersionMoves()
+        public void FrmUpdateSqlAppliesThePendingScriptOnceAndMovesTheOlderFile()
         {
             var service = NewService(500);
+            File.WriteAllText(Path.Combine(UpdatesPath, "499.sql"), "CREATE TABLE prueba_499 (id INT);");
             File.WriteAllText(Path.Combine(UpdatesPath, "501.sql"), "DROP TABLE IF EXISTS prueba_501; CREATE TABLE prueba_501 (id INT); INSERT INTO prueba_501 VALUES (1);" +
                 " CREATE PROCEDURE sp_update_501() LANGUAGE sql AS $$ INSERT INTO prueba_501 VALUES (2) $$;");
             Assert.True(service.HasPendingUpdates());
 
-            service.EncryptUpdateFiles();
-            var file = Assert.Single(service.GetFiles());
-            Assert.Equal("501.cvu", file.Name);
-            Assert.DoesNotContain("prueba_501", File.ReadAllText(file.FullName));
-
-            service.ProcedureCreateRequirements(501);
-            Assert.True(service.PerformUpdate(file));
-            Assert.True(service.ProcedureCreatePostRequirements(501));
-            service.SetDatabaseVersion("501");
+            using (var form = new FrmUpdateSql())
+            {
+                form.Show();
+                var boton = (Button) form.Controls.Find("btn_Continuar", true)[0];
+                boton.PerformClick();
+                for (int i = 0; i < 200 && boton.Text != "Finalizar"; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.Equal("Finalizar", boton.Text);
+            }
 
             Assert.Equal(3L, Scalar("SELECT SUM(id) FROM prueba_501 HAVING COUNT(*) = 2"));
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM pg_tables WHERE tablename = 'prueba_499'"));
             Assert.Equal("501", service.GetTextDatabaseVersion());
             Assert.False(service.HasPendingUpdates());
+            Assert.Equal("501.cvu", Assert.Single(service.GetFiles()).Name);
+            Assert.DoesNotContain("prueba_501", File.ReadAllText(service.GetFiles()[0].FullName));
+            Assert.True(File.Exists(Path.Combine(UpdatesPath, "Procesados", "499.cvu")));
+
+            service.ResetUpdateFiles(AppPath);
+            Assert.Equal(2, service.GetFiles().Length);
         }
 
         [Fact]
@@ -58,21 +72,6 @@ namespace MIBETO.Tests
             Assert.False(service.PerformUpdate(service.GetFiles()[0]));
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM pg_tables WHERE tablename = 'prueba_502'"));
             Assert.Equal(500, service.GetDatabaseVersion());
-        }
-
-        [Fact]
-        public void FilesBelowTheVersionAreMovedAndResetBringsThemBack()
-        {
-            var service = NewService(503);
-            File.WriteAllText(Path.Combine(UpdatesPath, "501.sql"), "SELECT 1;");
-            service.EncryptUpdateFiles();
-
-            service.MoveProcessedFile(service.GetFiles()[0]);
-            Assert.Empty(service.GetFiles());
-            Assert.True(File.Exists(Path.Combine(UpdatesPath, "Procesados", "501.cvu")));
-
-            service.ResetUpdateFiles(AppPath);
-            Assert.Single(service.GetFiles());
         }
 
         [Fact]
