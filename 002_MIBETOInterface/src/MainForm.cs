@@ -1493,6 +1493,7 @@ namespace MIBETO.Interface
             // 
             this.ribbonPageGroup1.ItemLinks.Add(this.barSubItem_Activacion);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Configuracion);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Actualizaciones);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
             this.ribbonPageGroup1.Text = "Configuración";
             // 
