@@ -644,7 +644,9 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                if (medicoId <= 0)
+                // The chosen doctor must have granted the agenda module, as for Consultorios and
+                // Reportes.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Agenda_AbrirModulo))
                 {
                     return;
                 }
