@@ -2,12 +2,12 @@ using MIBETO.Core;
 using MIBETO.Core.Entities;
 using MIBETO.Core.Enums;
 using MIBETO.Core.Models;
-using MIBETO.Data.CvSecurity;
 using MIBETO.Data.DataProvider;
 using MIBETO.Interface.Consultorios;
 using MIBETO.Interface.Dashboard;
 using MIBETO.Interface.Medicos;
 using MIBETO.Interface.Pacientes;
+using MIBETO.Interface.PopUps;
 using MIBETO.Interface.Recepcionistas;
 using MIBETO.Interface.Wizards;
 using MIBETO.Services;
@@ -311,9 +311,8 @@ namespace MIBETO.Interface
             var userMode = securityServer.GetWorkMode();
             var userModeText = "Modo: " + userMode;
 
-            // The comparison is exact and case-sensitive. Only "Network" mode appends the server,
-            // e.g. "Modo: Network  //SERVER1".
-            if (userMode.Equals("Network"))
+            // Only Network mode appends the server, e.g. "Modo: Network  //SERVER1".
+            if (userMode == Data.CvSecurity.WorkMode.Network)
             {
                 userModeText = userModeText + "  //" + securityServer.GetServerName();
             }
@@ -544,7 +543,7 @@ namespace MIBETO.Interface
             }
             catch (Exception e)
             {
-                MessageBox.Show(string.Format("Un error se ha producido crear el expediente del paciente {0}.\n\n{1}", paciente.NombreApellido, e.Message), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(string.Format("Un error se ha producido al crear el expediente del paciente {0}.\n\n{1}", paciente.NombreApellido, e.Message), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         #endregion
@@ -573,8 +572,8 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                // The doctor's access is checked before the selection is tested for > 0.
-                if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
+                // With no doctor chosen (0) nothing opens; otherwise the doctor's access is checked.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
                 {
                     return;
                 }
@@ -645,7 +644,9 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                if (medicoId <= 0)
+                // The chosen doctor must have granted the agenda module, as for Consultorios and
+                // Reportes.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Agenda_AbrirModulo))
                 {
                     return;
                 }
@@ -780,8 +781,8 @@ namespace MIBETO.Interface
 
                     int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
                     // A receptionist's report access is checked per selected doctor before
-                    // anything opens.
-                    if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
+                    // anything opens; with no doctor chosen (0) nothing opens.
+                    if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
                     {
                         return;
                     }
@@ -1494,8 +1495,9 @@ namespace MIBETO.Interface
             // 
             this.ribbonPageGroup1.ItemLinks.Add(this.barSubItem_Activacion);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Configuracion);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Actualizaciones);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
-            this.ribbonPageGroup1.Text = "Configuraión";
+            this.ribbonPageGroup1.Text = "Configuración";
             // 
             // ribbonPageGroup_Listado
             // 
