@@ -6,6 +6,7 @@ using MIBETO.Core.Entities;
 using MIBETO.Data;
 using MIBETO.Data.DataProvider;
 using MIBETO.Data.SQLServer;
+using MIBETO.Interface.Controls.Pacientes;
 using MIBETO.Services;
 using Xunit;
 
@@ -67,6 +68,24 @@ namespace MIBETO.Tests
             Assert.Equal(new[] { suyo.MedicoId }, medicoIds);
             var rows = service.Search("", medicoIds).Rows.Cast<System.Data.DataRow>().Select(r => r["Expediente"]).ToList();
             Assert.Equal(new object[] { "R-1" }, rows);
+        }
+
+        [Fact]
+        public void LifestyleSavedThroughCtrlLifeStyleReadsBack()
+        {
+            var medico = TestDatabase.NewMedico();
+            var paciente = NewPaciente(medico, "V-1");
+            // Every lifestyle field gets its own value: loading puts it in its control and saving reads it back.
+            var fields = typeof(HistoriaBasica).GetProperties().Where(p => p.Name != "PacienteId" && p.Name != "Drugs").ToList();
+            Func<int, object> value = i => fields[i].PropertyType == typeof(bool) ? (object)(i % 3 == 0) : fields[i].PropertyType == typeof(int) ? (object)(i + 1) : "Sin sal";
+            for (int i = 0; i < fields.Count; i++) fields[i].SetValue(paciente.HistoriaBasica, value(i));
+            var control = new CtrlLifeStyle();
+            control.CtrlLifeStyleInit(medico, paciente);
+            Assert.False(control.GlobalModifiedData);
+            control.LifeStyleSave();
+
+            var read = new PacienteService().Get(paciente.Id).HistoriaBasica;
+            for (int i = 0; i < fields.Count; i++) Assert.Equal(value(i), fields[i].GetValue(read));
         }
 
         [Fact]

@@ -32,8 +32,10 @@ namespace MIBETO.Interface.Pacientes
             txt_Apellido = new TextEdit();
             txt_SegundoApellido = new TextEdit();
             dtp_FechaDeNacimiento = new DateTimePicker();
-            txt_EstadoCivil = new TextEdit();
-            txt_TipoDeSangre = new TextEdit();
+            lue_EstadoCivil = new LookUpEdit();
+            lue_TipoDeSangre = new LookUpEdit();
+            btn_EstadoCivil = new SimpleButton();
+            btn_TipoDeSangre = new SimpleButton();
             txt_Telefono = new TextEdit();
             txt_Direccion = new TextEdit();
             txt_Colonia = new TextEdit();
@@ -60,7 +62,7 @@ namespace MIBETO.Interface.Pacientes
                 "Fecha de Nacimiento:", "Estado Civil:", "Tipo de Sangre:", "Teléfono:", "Dirección:", "Colonia:", "Ciudad:", "Estado:", "Código Postal:",
                 "Observaciones:", "Alergias:", "Antecedentes:" };
             Control[] campos = { txt_ExpedienteNo, txt_Nombre, txt_SegundoNombre, txt_Apellido, txt_SegundoApellido, dtp_FechaDeNacimiento,
-                txt_EstadoCivil, txt_TipoDeSangre, txt_Telefono, txt_Direccion, txt_Colonia, txt_Ciudad, txt_Estado, txt_CodigoPostal,
+                lue_EstadoCivil, lue_TipoDeSangre, txt_Telefono, txt_Direccion, txt_Colonia, txt_Ciudad, txt_Estado, txt_CodigoPostal,
                 txt_Observaciones, txt_Alergias, txt_Antecedentes };
             for (int i = 0; i < campos.Length; i++)
             {
@@ -84,6 +86,27 @@ namespace MIBETO.Interface.Pacientes
             txt_ExpedienteNo.Properties.MaxLength = 20;
             dtp_FechaDeNacimiento.Format = DateTimePickerFormat.Short;
             dtp_FechaDeNacimiento.ShowCheckBox = true;
+            // 
+            // lue_EstadoCivil, lue_TipoDeSangre: entradas de los listados; "..." edita el listado
+            // 
+            foreach (var listado in new[] { lue_EstadoCivil, lue_TipoDeSangre })
+            {
+                listado.Properties.DisplayMember = "Descripcion";
+                listado.Properties.ValueMember = "Descripcion";
+                listado.Width = 212;
+            }
+            btn_EstadoCivil.Location = new Point(353, 179);
+            btn_EstadoCivil.Name = "btn_EstadoCivil";
+            btn_EstadoCivil.Size = new Size(24, 21);
+            btn_EstadoCivil.Text = "...";
+            btn_EstadoCivil.Click += BtnEditarListadoClick;
+            btn_TipoDeSangre.Location = new Point(353, 207);
+            btn_TipoDeSangre.Name = "btn_TipoDeSangre";
+            btn_TipoDeSangre.Size = new Size(24, 21);
+            btn_TipoDeSangre.Text = "...";
+            btn_TipoDeSangre.Click += BtnEditarListadoClick;
+            xtp_DatosPersonales.Controls.Add(btn_EstadoCivil);
+            xtp_DatosPersonales.Controls.Add(btn_TipoDeSangre);
             xtp_DatosPersonales.Controls.Add(pic_Foto);
             xtp_DatosPersonales.Controls.Add(btn_TomarFoto);
             xtp_DatosPersonales.Name = "xtp_DatosPersonales";
@@ -165,8 +188,10 @@ namespace MIBETO.Interface.Pacientes
         private TextEdit txt_Apellido;
         private TextEdit txt_SegundoApellido;
         private DateTimePicker dtp_FechaDeNacimiento;
-        private TextEdit txt_EstadoCivil;
-        private TextEdit txt_TipoDeSangre;
+        private LookUpEdit lue_EstadoCivil;
+        private LookUpEdit lue_TipoDeSangre;
+        private SimpleButton btn_EstadoCivil;
+        private SimpleButton btn_TipoDeSangre;
         private TextEdit txt_Telefono;
         private TextEdit txt_Direccion;
         private TextEdit txt_Colonia;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MIBETO.Core.Entities;
+using MIBETO.Core.Enums;
 using MIBETO.Interface.PopUps;
 using MIBETO.Services;
 using MIBETO.Services.Helpers;
@@ -40,6 +41,7 @@ namespace MIBETO.Interface.Pacientes
                 Dispose();
                 return;
             }
+            LoadListados();
             PacienteLoad();
             ctrlLifeStyle1.CtrlLifeStyleInit(usuario, _paciente);
             LoadConsultas();
@@ -67,8 +69,8 @@ namespace MIBETO.Interface.Pacientes
             txt_SegundoApellido.Text = _paciente.SegundoApellido;
             dtp_FechaDeNacimiento.Checked = _paciente.FechaDeNacimiento.HasValue;
             if (_paciente.FechaDeNacimiento.HasValue) dtp_FechaDeNacimiento.Value = _paciente.FechaDeNacimiento.Value;
-            txt_EstadoCivil.Text = _paciente.EstadoCivil;
-            txt_TipoDeSangre.Text = _paciente.TipoDeSangre;
+            lue_EstadoCivil.EditValue = _paciente.EstadoCivil;
+            lue_TipoDeSangre.EditValue = _paciente.TipoDeSangre;
             txt_Telefono.Text = _paciente.Telefono;
             txt_Direccion.Text = _paciente.Direccion;
             txt_Colonia.Text = _paciente.Colonia;
@@ -94,8 +96,8 @@ namespace MIBETO.Interface.Pacientes
                 _paciente.Apellido = txt_Apellido.Text;
                 _paciente.SegundoApellido = txt_SegundoApellido.Text;
                 _paciente.FechaDeNacimiento = dtp_FechaDeNacimiento.Checked ? dtp_FechaDeNacimiento.Value.Date : (DateTime?)null;
-                _paciente.EstadoCivil = txt_EstadoCivil.Text;
-                _paciente.TipoDeSangre = txt_TipoDeSangre.Text;
+                _paciente.EstadoCivil = (string)lue_EstadoCivil.EditValue;
+                _paciente.TipoDeSangre = (string)lue_TipoDeSangre.EditValue;
                 _paciente.Telefono = txt_Telefono.Text;
                 _paciente.Direccion = txt_Direccion.Text;
                 _paciente.Colonia = txt_Colonia.Text;
@@ -118,6 +120,13 @@ namespace MIBETO.Interface.Pacientes
                     "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+        }
+
+        private void LoadListados()
+        {
+            var listadoService = new ListadoService();
+            lue_EstadoCivil.Properties.DataSource = listadoService.Get(Listado.EstadoCivil);
+            lue_TipoDeSangre.Properties.DataSource = listadoService.Get(Listado.TipoDeSangre);
         }
 
         private void LoadConsultas()
@@ -145,6 +154,18 @@ namespace MIBETO.Interface.Pacientes
         private void BtnGuardarClick(object sender, EventArgs e)
         {
             PacienteSave();
+        }
+
+        /// <summary>
+        /// Abre el listado del botón para editarlo y recarga los listados al cerrarlo.
+        /// </summary>
+        private void BtnEditarListadoClick(object sender, EventArgs e)
+        {
+            using (var frmEditarListado = new FrmEditarListado(sender == btn_EstadoCivil ? Listado.EstadoCivil : Listado.TipoDeSangre))
+            {
+                frmEditarListado.ShowDialog();
+            }
+            LoadListados();
         }
 
         private void BtnTomarFotoClick(object sender, EventArgs e)
