@@ -40,8 +40,8 @@ namespace MIBETO.Interface.Pacientes
             for (int i = 0; i < campos.Length; i++)
             {
                 Controls.Add(new LabelControl { Location = new Point(12, 15 + i * 28), Text = etiquetas[i] });
-                campos[i].Location = new Point(120, 12 + i * 28);
-                campos[i].Size = new Size(240, 20);
+                campos[i].Location = new Point(125, 12 + i * 28);
+                campos[i].Size = new Size(235, 20);
                 Controls.Add(campos[i]);
             }
             txt_ExpedienteNo.Properties.MaxLength = 20;
