@@ -42,8 +42,6 @@ namespace MIBETO.Interface
 {
     // issue 10
     public class FrmReportes : XtraForm { public FrmReportes(Usuario usuario, int medicoId) { } }
-    // issue 11
-    public class FrmAgenda : XtraForm { public FrmAgenda(Usuario usuario, int agendaOwnerUsuarioId, int value) { } }
 }
 
 namespace MIBETO.Interface.Pacientes
