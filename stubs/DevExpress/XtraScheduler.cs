@@ -58,6 +58,26 @@ namespace DevExpress.XtraScheduler
     /// <summary>Handler of <see cref="SchedulerControl.EditAppointmentFormShowing"/>.</summary>
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
 
+    /// <summary>A time span within a day.</summary>
+    public class TimeOfDayInterval
+    {
+        public TimeOfDayInterval(TimeSpan start, TimeSpan end)
+        {
+            Start = start;
+            End = end;
+        }
+
+        public TimeSpan Start { get; }
+        public TimeSpan End { get; }
+    }
+
+    /// <summary>Day view settings: the working hours and the length of a time slot.</summary>
+    public class DayView
+    {
+        public TimeOfDayInterval WorkTime { get; set; } = new TimeOfDayInterval(TimeSpan.FromHours(8), TimeSpan.FromHours(17));
+        public TimeSpan TimeScale { get; set; } = TimeSpan.FromMinutes(30);
+    }
+
     /// <summary>The appointment to edit; set Handled when the edit form was shown.</summary>
     public class AppointmentFormEventArgs : EventArgs
     {
@@ -86,11 +106,7 @@ namespace DevExpress.XtraScheduler
             {
                 if (_list.SelectedItems.Count > 0) ShowEditAppointmentForm((Appointment)_list.SelectedItems[0].Tag);
             };
-            _new.Click += (s, e) =>
-            {
-                var start = DateTime.Today.AddHours(DateTime.Now.Hour + 1);
-                ShowEditAppointmentForm(new Appointment { Start = start, End = start.AddMinutes(30) });
-            };
+            _new.Click += (s, e) => ShowEditAppointmentForm(NewAppointment());
             Controls.Add(_list);
             Controls.Add(_new);
             Size = new Size(480, 300);
@@ -112,6 +128,19 @@ namespace DevExpress.XtraScheduler
                 _list.Items.Add(new ListViewItem(new[] { appointment.Start.ToString("g"), appointment.End.ToString("g"), appointment.Subject ?? string.Empty }) { Tag = appointment });
             }
             _list.EndUpdate();
+        }
+
+        /// <summary>The working hours and the length of a time slot, which place new appointments.</summary>
+        public DayView DayView { get; } = new DayView();
+
+        /// <summary>A new appointment in the next time slot of today's working hours (tomorrow's first once they are over).</summary>
+        private Appointment NewAppointment()
+        {
+            var now = DateTime.Now;
+            var start = DateTime.Today + DayView.WorkTime.Start;
+            while (start < now) start += DayView.TimeScale;
+            if (start + DayView.TimeScale > DateTime.Today + DayView.WorkTime.End) start = DateTime.Today.AddDays(1) + DayView.WorkTime.Start;
+            return new Appointment { Start = start, End = start + DayView.TimeScale };
         }
 
         /// <summary>Raises EditAppointmentFormShowing for the appointment; true when a handler showed a form.</summary>
