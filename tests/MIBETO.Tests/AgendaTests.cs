@@ -1,6 +1,8 @@
 using System;
+using DevExpress.XtraScheduler;
 using MIBETO.Core.Entities;
 using MIBETO.Data.SQLServer;
+using MIBETO.Interface.PopUps;
 using MIBETO.Services;
 using Xunit;
 
@@ -36,6 +38,24 @@ namespace MIBETO.Tests
 
             Assert.True(service.Remove(cita.Id));
             Assert.Empty(service.GetByUsuarioId(medico.Id));
+        }
+
+        [Fact]
+        public void ChangingOnlyThePacienteIsAChangeAndClearingItLeavesNone()
+        {
+            var appointment = new Appointment { Subject = "Revisión" };
+            appointment.CustomFields["PACIENTEID"] = 5;
+            var controller = new FrmAppointmentDetailFormController(new SchedulerControl(), appointment);
+            Assert.False(controller.IsAppointmentChanged());
+
+            controller.CustomPacienteId = "7";
+            Assert.True(controller.IsAppointmentChanged());
+            controller.ApplyChanges();
+            Assert.Equal("7", appointment.CustomFields["PACIENTEID"]);
+
+            controller.CustomPacienteId = "";
+            controller.ApplyChanges();
+            Assert.Equal(DBNull.Value, appointment.CustomFields["PACIENTEID"]);
         }
 
         [Fact]
