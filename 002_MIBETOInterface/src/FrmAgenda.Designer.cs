@@ -29,7 +29,7 @@ namespace MIBETO.Interface
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(784, 562);
+            this.ClientSize = new System.Drawing.Size(760, 480);
             this.Controls.Add(this.schedulerControl_Agenda);
             this.Name = "FrmAgenda";
             this.Text = "Agenda de Citas";

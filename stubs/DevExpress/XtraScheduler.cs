@@ -99,8 +99,8 @@ namespace DevExpress.XtraScheduler
         public SchedulerControl()
         {
             Appointments = new ItemCollection<Appointment>(null, RefreshData);
-            _list.Columns.Add("Inicio", 120);
-            _list.Columns.Add("Fin", 120);
+            _list.Columns.Add("Inicio", 150);
+            _list.Columns.Add("Fin", 150);
             _list.Columns.Add("Asunto", 240);
             _list.DoubleClick += (s, e) =>
             {
