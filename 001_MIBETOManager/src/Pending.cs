@@ -15,12 +15,6 @@ namespace MIBETO.Manager.Classes
         public static void Pause(int milliseconds) { }
         public static void Close() { }
     }
-
-    // issue 5
-    public class NetworkBrowser
-    {
-        public ArrayList GetNetworkComputers() { return new ArrayList(); }
-    }
 }
 
 namespace MIBETO.Manager.PopUps

@@ -41,6 +41,14 @@ namespace MIBETO.Services
             return Convert.ToInt32(SqlServerHelper.ExecuteScalar("SELECT COUNT(*) FROM paciente WHERE medicoid = $1", medicoId));
         }
 
+        /// <summary>
+        /// Pasa todos los expedientes de un médico a otro; devuelve cuántos se movieron.
+        /// </summary>
+        public int ReassignExpedientes(int medicoId, int nuevoMedicoId)
+        {
+            return SqlServerHelper.ExecuteNonQuery("UPDATE paciente SET medicoid = $2 WHERE medicoid = $1", medicoId, nuevoMedicoId);
+        }
+
         public DataSet ToDataSet(List<Medico> medicos)
         {
             return DataSetHelper.ToDataSet(medicos);
