@@ -28,26 +28,6 @@ namespace MIBETO.Manager.PopUps
         public FrmLogin(bool startInSafeMode) { }
         public Usuario LoginUsuario { get; private set; }
     }
-
-    // issue 5
-    public class FrmEasyShare : Form
-    {
-        public FrmEasyShare(string directoryPath) { }
-    }
-
-    // issue 5
-    public class FrmUsuarioAgregar : Form
-    {
-        public FrmUsuarioAgregar() { }
-        public FrmUsuarioAgregar(int usuarioId) { }
-        public Medico Medico { get; private set; }
-    }
-
-    // issue 5
-    public class FrmReassignedExpedientes : Form
-    {
-        public FrmReassignedExpedientes(int medicoId) { }
-    }
 }
 
 namespace MIBETO.Manager.Controls

@@ -485,6 +485,7 @@ namespace DevExpress.XtraEditors.Repository
         internal TextBox Box { get; }
         public bool ReadOnly { get => Box.ReadOnly; set => Box.ReadOnly = value; }
         public int MaxLength { get => Box.MaxLength; set => Box.MaxLength = value <= 0 ? 32767 : value; }
+        public char PasswordChar { get => Box.PasswordChar; set => Box.PasswordChar = value; }
     }
 
     /// <summary>Settings of a memo editor.</summary>

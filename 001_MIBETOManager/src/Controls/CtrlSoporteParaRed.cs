@@ -337,10 +337,10 @@ namespace MIBETO.Manager.Controls
 					System.Environment.Exit(1);
 					break;
 				case CvSecurity.WorkMode.Network:
-    				dialogResult = MessageBox.Show(string.Format("Consultorio Virtual no se ha podido conectarse a la base de datos localizada en: \"{0}\n\r. ¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+    				dialogResult = MessageBox.Show(string.Format("Consultorio Virtual no se ha podido conectarse a la base de datos localizada en: \"{0}\".\r\n¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
     				break;
     			default:
-	    			dialogResult = MessageBox.Show(string.Format("Consultorio Virtual no se ha podido conectarse a la base de datos localizada en: \"{0}\n\r. ¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+	    			dialogResult = MessageBox.Show(string.Format("Consultorio Virtual no se ha podido conectarse a la base de datos localizada en: \"{0}\".\r\n¿Desea conectarse a su base de datos local?", CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 	    			break;
 		    }
 		    

@@ -94,7 +94,7 @@ namespace MIBETO.Manager.Controls
             var usuarioId = 0;
             var objDataRow = gridView_Usuarios.GetDataRow(gridView_Usuarios.FocusedRowHandle);
 
-            if (objDataRow != null && objDataRow["Id"] != null)
+            if (objDataRow != null && !objDataRow.IsNull("Id"))
             {
                 usuarioId = Convert.ToInt32(objDataRow["Id"]);
             }
