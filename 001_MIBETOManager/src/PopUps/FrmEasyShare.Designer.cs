@@ -31,12 +31,12 @@ namespace MIBETO.Manager.PopUps
             lbl_Directorio.Text = "Directorio a compartir:";
             txt_Directorio.Location = new System.Drawing.Point(12, 33);
             txt_Directorio.Properties.ReadOnly = true;
-            txt_Directorio.Size = new System.Drawing.Size(400, 20);
+            txt_Directorio.Size = new System.Drawing.Size(380, 20);
             lbl_ShareName.Location = new System.Drawing.Point(12, 61);
             lbl_ShareName.Text = "Nombre del recurso compartido:";
             txt_ShareName.Location = new System.Drawing.Point(12, 79);
             txt_ShareName.Properties.MaxLength = 80;
-            txt_ShareName.Size = new System.Drawing.Size(400, 20);
+            txt_ShareName.Size = new System.Drawing.Size(380, 20);
             txt_ShareName.TabIndex = 0;
             memoEdit_Resultado.Location = new System.Drawing.Point(12, 107);
             memoEdit_Resultado.Properties.Appearance.BackColor = System.Drawing.Color.MistyRose;

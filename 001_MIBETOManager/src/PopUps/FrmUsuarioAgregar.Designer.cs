@@ -74,7 +74,7 @@ namespace MIBETO.Manager.PopUps
             dxErrorProvider.ContainerControl = this;
             AcceptButton = btn_Aceptar;
             CancelButton = btn_Cancelar;
-            ClientSize = new System.Drawing.Size(354, 247);
+            ClientSize = new System.Drawing.Size(360, 247);
             Controls.Add(pictureEdit_Header);
             Controls.Add(lbl_NombreDeUsuario);
             Controls.Add(txt_NombreDeUsuario);
