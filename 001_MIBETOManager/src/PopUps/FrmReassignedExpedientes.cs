@@ -51,7 +51,7 @@ namespace MIBETO.Manager.PopUps
         private void BtnAceptarClick(object sender, EventArgs e)
         {
             dxErrorProvider.ClearErrors();
-            if (lue_Medicos.EditValue == null || lue_Medicos.EditValue == DBNull.Value)
+            if (lue_Medicos.EditValue == null)
             {
                 dxErrorProvider.SetError(lue_Medicos, "Seleccione el médico que recibirá los expedientes.");
                 return;
