@@ -572,8 +572,8 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                // The doctor's access is checked before the selection is tested for > 0.
-                if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
+                // With no doctor chosen (0) nothing opens; otherwise the doctor's access is checked.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios_AbrirModulo))
                 {
                     return;
                 }
@@ -644,7 +644,9 @@ namespace MIBETO.Interface
                 }
 
                 int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                if (medicoId <= 0)
+                // The chosen doctor must have granted the agenda module, as for Consultorios and
+                // Reportes.
+                if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Agenda_AbrirModulo))
                 {
                     return;
                 }
@@ -779,8 +781,8 @@ namespace MIBETO.Interface
 
                     int medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
                     // A receptionist's report access is checked per selected doctor before
-                    // anything opens.
-                    if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
+                    // anything opens; with no doctor chosen (0) nothing opens.
+                    if (medicoId <= 0 || !CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes_AbrirModulo))
                     {
                         return;
                     }
@@ -1493,6 +1495,7 @@ namespace MIBETO.Interface
             // 
             this.ribbonPageGroup1.ItemLinks.Add(this.barSubItem_Activacion);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Configuracion);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem_Actualizaciones);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
             this.ribbonPageGroup1.Text = "Configuración";
             // 
