@@ -1,41 +1,24 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraScheduler;
+
 namespace MIBETO.Interface
 {
     partial class FrmAgenda
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+        private SchedulerControl schedulerControl_Agenda;
 
         private void InitializeComponent()
         {
-            this.schedulerControl_Agenda = new DevExpress.XtraScheduler.SchedulerControl();
-            this.SuspendLayout();
-            // 
-            // schedulerControl_Agenda
-            // 
-            this.schedulerControl_Agenda.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.schedulerControl_Agenda.Name = "schedulerControl_Agenda";
-            this.schedulerControl_Agenda.TabIndex = 0;
-            this.schedulerControl_Agenda.EditAppointmentFormShowing += new DevExpress.XtraScheduler.AppointmentFormEventHandler(this.SchedulerControlEditAppointmentFormShowing);
-            // 
-            // FrmAgenda
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 480);
-            this.Controls.Add(this.schedulerControl_Agenda);
-            this.Name = "FrmAgenda";
-            this.Text = "Agenda de Citas";
-            this.ResumeLayout(false);
+            schedulerControl_Agenda = new SchedulerControl();
+            SuspendLayout();
+            schedulerControl_Agenda.Dock = DockStyle.Fill;
+            schedulerControl_Agenda.EditAppointmentFormShowing += SchedulerControlEditAppointmentFormShowing;
+            ClientSize = new Size(760, 480);
+            Controls.Add(schedulerControl_Agenda);
+            Name = "FrmAgenda";
+            Text = "Agenda de Citas";
+            ResumeLayout(false);
         }
-
-        private DevExpress.XtraScheduler.SchedulerControl schedulerControl_Agenda;
     }
 }
