@@ -78,11 +78,8 @@ namespace MIBETO.Services
         /// </summary>
         public List<Medico> GetMedicos(Usuario usuario)
         {
-            var recepcionista = usuario as Recepcionista;
-            return EntityMapper.ToList<Medico>(SqlServerHelper.ExecuteQuery("SELECT " + UsuarioService.UsuarioColumns +
-                ", m.id AS medicoid, m.consultorioid FROM usuario u JOIN medico m ON m.usuarioid = u.id WHERE u.id = $1" +
-                " OR m.id IN (SELECT medicoid FROM medicorecepcionista WHERE recepcionistaid = $2) ORDER BY u.nombre, u.apellido",
-                usuario.Id, recepcionista != null ? recepcionista.RecepcionistaId : 0));
+            var medico = usuario as Medico;
+            return medico != null ? new List<Medico> { medico } : new RecepcionistaService().GetMedicos(usuario.Id);
         }
     }
 }
