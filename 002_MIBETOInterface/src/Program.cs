@@ -44,7 +44,7 @@ namespace MIBETO.Interface
                 ShowStep("Verificando conectividad...", 30);
                 if (!Utility.IsDatabaseAvailable())
                 {
-                    throw new Exception("Consultorio Virtual no ha podido conectarse a la base de datos.\n\rVerifique la configuración con la Herramienta de Configuración.");
+                    throw new Exception("Consultorio Virtual no ha podido conectarse a la base de datos.\r\nVerifique la configuración con la Herramienta de Configuración.");
                 }
 
                 ShowStep("Verificando actualizaciones...", 30);
