@@ -13,7 +13,7 @@ namespace MIBETO.Interface
         {
             InitializeComponent();
             var expedientes = SqlServerHelper.ExecuteQuery(
-                "SELECT expedienteno AS \"Expediente\", concat_ws(' ', nombre, segundonombre, apellido, segundoapellido) AS \"Nombre\", " +
+                "SELECT expedienteno AS \"Expediente\", concat_ws(' ', nombre, NULLIF(segundonombre, ''), apellido, NULLIF(segundoapellido, '')) AS \"Nombre\", " +
                 "fechadecreacion AS \"Fecha de creación\" FROM paciente WHERE medicoid = $1 ORDER BY expedienteno", medicoId);
             gridControl_Expedientes.DataSource = expedientes;
             lbl_Total.Text = "Total de expedientes: " + expedientes.Rows.Count;

@@ -4,7 +4,6 @@ using System.Linq;
 using MIBETO.Core;
 using MIBETO.Core.Entities;
 using MIBETO.Data;
-using MIBETO.Data.DataProvider;
 using MIBETO.Data.SQLServer;
 using MIBETO.Interface.Controls.Pacientes;
 using MIBETO.Services;
@@ -102,24 +101,6 @@ namespace MIBETO.Tests
                 string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName)));
             Assert.Equal("Tabaco", table.Rows.Cast<System.Data.DataRow>().Single()["Name"]);
             Assert.Equal("Alta", new PacienteService().Get(paciente.Id).HistoriaBasica.Drugs.Single().Toxiticy);
-        }
-
-        [Fact]
-        public void FiftiethExpedienteNeedsActivationUnderTheEvaluationLicence()
-        {
-            var licence = new ActivacionDataProvider();
-            licence.SetDemoKey();
-            licence.GetCurrentLicense();
-            TestDatabase.Clear("paciente");
-            var medico = TestDatabase.NewMedico();
-            int count;
-            for (int i = 1; i < ActivacionDataProvider.LimiteDeExpedientes; i++) NewPaciente(medico, i.ToString());
-            Assert.False(licence.NeedsActivation(out count));
-
-            NewPaciente(medico, "50");
-            Assert.True(licence.NeedsActivation(out count));
-            Assert.Equal(50, count);
-            TestDatabase.Clear("paciente");
         }
     }
 }

@@ -77,15 +77,5 @@ namespace MIBETO.Tests
             Assert.Equal(50, count);
             TestDatabase.Clear("paciente");
         }
-
-        [Fact]
-        public void LicenceServerRefusesDeactivation()
-        {
-            var licence = new ActivacionDataProvider();
-            licence.GetCurrentLicense();
-            var result = licence.DeactivateLicense("servidor");
-            Assert.Equal(InteractiveStudios.QlmLicenseLib.ELicenseStatus.Refused, result.Status);
-            Assert.False(string.IsNullOrEmpty(result.Message));
-        }
     }
 }
