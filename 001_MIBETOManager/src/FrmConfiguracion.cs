@@ -156,23 +156,24 @@ namespace MIBETO.Manager
         }
 
         /// <summary>
-        /// Guarda los cambios.
+        /// Guarda los cambios; false si algún control no los guardó.
         /// </summary>
-        private void SaveChanges()
+        private bool SaveChanges()
         {
 
             // The && chain stops at the first control whose SaveControl returns false, so later
             // controls are not saved and no message is shown. Only the network, general and agenda
             // controls are saved here; in safe mode the agenda was never loaded, so it is skipped.
-            if (!(ctrlSoporteParaRed1.SaveControl() && ctrlGeneralInfo1.SaveControl() && (_startInSafeMode || ctrlAgenda1.SaveControl()))) return;
+            if (!(ctrlSoporteParaRed1.SaveControl() && ctrlGeneralInfo1.SaveControl() && (_startInSafeMode || ctrlAgenda1.SaveControl()))) return false;
             MessageBox.Show("Los cambios han sido guardados exitosamente.", "Mensaje del Sistema",
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             // Doctors and the drug reference are reloaded only after all three saves succeed,
             // and not in safe mode, where the database is down.
-            if (_startInSafeMode) return;
+            if (_startInSafeMode) return true;
             LoadUsuariosTab();
             LoadVademecumTab();
+            return true;
 
         }
 
@@ -243,13 +244,12 @@ namespace MIBETO.Manager
         /// <param name="e">Argumentos de los eventos.</param>
         private void BtnSalirClick(object sender, EventArgs e)
         {
-            // Yes saves and then exits. No exits without saving.
+            // Yes saves and then exits; a failed save keeps the form open. No exits without saving.
             var dr = MessageBox.Show("¿Desea guardar sus cambios antes de terminar el programa?", "Mensaje del Sistema",
                           MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (dr == DialogResult.Yes) SaveChanges();
+            if (dr == DialogResult.Yes && !SaveChanges()) return;
 
-            // This ends the whole application, not only this form. It runs even when a save
-            // failed, because SaveChanges reports no result.
+            // This ends the whole application, not only this form.
             Application.Exit();
         }
 

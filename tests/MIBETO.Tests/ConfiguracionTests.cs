@@ -102,6 +102,21 @@ namespace MIBETO.Tests
         }
 
         [Fact]
+        public void ExitWithAFailedSaveKeepsTheWindowOpen()
+        {
+            TestDatabase.Use();
+            using (var configuracion = new FrmConfiguracion(true))
+            using (Controles.Responder("Yes"))
+            {
+                configuracion.Show();
+                Field<TextEdit>(Field<CtrlGeneralInfo>(configuracion, "ctrlGeneralInfo1"), "txt_Cultura").Text = "xx-NOEXISTE";
+                Controles.Invoke(configuracion, "BtnSalirClick");
+                Assert.False(configuracion.IsDisposed);
+                Assert.Equal("es-MX", Configuration.Get(CvConfigurationKey.Cv5Culture));
+            }
+        }
+
+        [Fact]
         public void AgendaHoursAreSavedAndAnEndBeforeTheStartIsRefused()
         {
             var agenda = new CtrlAgenda();

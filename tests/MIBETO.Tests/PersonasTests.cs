@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using MIBETO.Core.Entities;
 using MIBETO.Core.Enums;
+using MIBETO.Interface;
 using MIBETO.Services;
 using Xunit;
 using Modulo = MIBETO.Core.Entities.AccessControlModule.AccessControlModulesEnum;
@@ -35,6 +36,25 @@ namespace MIBETO.Tests
 
             service.SetAccessControl(Modulo.Expedientes_AbrirModulo, recepcionista.Id, medico.MedicoId, false);
             Assert.False(service.CheckAccessControl(Modulo.Expedientes_AbrirModulo, recepcionista.Id, medico.MedicoId));
+        }
+
+        [Fact]
+        public void ReceptionistOpensTheAgendaOfADoctorOnlyWithHisGrant()
+        {
+            var medico = TestDatabase.NewMedico();
+            var recepcionista = NewRecepcionista(medico);
+            new ConfigurationUsuarioService().Set(recepcionista.Id, ConfigUsuarioCategoria.RecepcionistaAgendaSoloUsuarioActual, "FALSE");
+            using (var main = new MainForm(new UsuarioService().Login(recepcionista.NombreDeUsuario, "clave")))
+            using (Controles.Responder("Aceptar"))
+            {
+                main.Show();
+                Controles.Invoke(main, "NavBarItemAgendaLinkClicked");
+                Assert.DoesNotContain(main.MdiChildren, f => f.Name == "FrmAgenda");
+
+                new AccessControlService().SetAccessControl(Modulo.Agenda_AbrirModulo, recepcionista.Id, medico.MedicoId, true);
+                Controles.Invoke(main, "NavBarItemAgendaLinkClicked");
+                Assert.Contains(main.MdiChildren, f => f.Name == "FrmAgenda");
+            }
         }
 
         [Fact]

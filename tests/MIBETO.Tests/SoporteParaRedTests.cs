@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MIBETO.Data;
 using MIBETO.Manager.Classes;
@@ -18,6 +20,26 @@ namespace MIBETO.Tests
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Invoke(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+        }
+
+        /// <summary>
+        /// Answers the modal windows, message boxes included, by clicking their button with this text.
+        /// </summary>
+        public static Timer Responder(string boton)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == boton)?.PerformClick();
+            };
+            timer.Start();
+            return timer;
         }
     }
 
@@ -62,6 +84,15 @@ namespace MIBETO.Tests
             Assert.Equal("127.0.0.1", CvSecurity.GetServerName());
             new CvSecurity().SetInstallPath("");
             TestDatabase.Use();
+        }
+
+        [Fact]
+        public void RefreshWhileTheFirstScanRunsLeavesItToFinish()
+        {
+            TestDatabase.Use();
+            var control = new CtrlSoporteParaRed();
+            control.LoadControl(false);
+            Assert.Null(Record.Exception(() => Controles.Invoke(control, "PictureEditRefreshNetworkComputersClick")));
         }
     }
 }

@@ -75,6 +75,22 @@ namespace MIBETO.Tests
         }
 
         [Fact]
+        public void FailedUpdateKeepsTheVersionAndStaysPending()
+        {
+            var service = NewService(500);
+            File.WriteAllText(Path.Combine(UpdatesPath, "499.sql"), "SELECT 1;");
+            File.WriteAllText(Path.Combine(UpdatesPath, "501.sql"), "SELECT columna_inexistente FROM version;");
+            using (var form = new FrmUpdateSql())
+            {
+                var e = new System.ComponentModel.DoWorkEventArgs(null);
+                typeof(FrmUpdateSql).GetMethod("BackgroundWorkerUpdateDoWork", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, e });
+                Assert.False((bool)e.Result);
+            }
+            Assert.Equal(500, service.GetDatabaseVersion());
+            Assert.True(service.HasPendingUpdates());
+        }
+
+        [Fact]
         public void UpgradeImportsGoodFilesAndListsTheBadOne()
         {
             TestDatabase.NewMedico();

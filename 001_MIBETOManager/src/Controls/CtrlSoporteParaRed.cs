@@ -241,7 +241,8 @@ namespace MIBETO.Manager.Controls
 		{
 			lue_NetworkComputers.Text = "Cargando lista de servidores...";
 			// BackgroundWorker throws InvalidOperationException if a scan is already running, so
-			// this must not be called again until the previous scan has completed.
+			// a scan still running is left to finish and fill the list.
+			if (backgroundWorker_NetworkComputers.IsBusy) return;
 			backgroundWorker_NetworkComputers.RunWorkerAsync();
 		}
 		
@@ -403,6 +404,7 @@ namespace MIBETO.Manager.Controls
 			directoryPath = directoryPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);			
 			FrmEasyShare frmEasyShare = new FrmEasyShare(directoryPath);
 			frmEasyShare.ShowDialog();			
+			frmEasyShare.Dispose();
 		}
 
 		/// <summary>

@@ -140,6 +140,7 @@ namespace MIBETO.Manager.Controls
                         // physician and the patients.
                         var ventana = new FrmReassignedExpedientes(medico.MedicoId);
                         DialogResult resultado = ventana.ShowDialog();
+                        ventana.Dispose();
 
                         if (resultado == DialogResult.OK)
                         {
@@ -177,6 +178,7 @@ namespace MIBETO.Manager.Controls
         {
             FrmUsuarioAgregar ventana = new FrmUsuarioAgregar();
             DialogResult respuesta = ventana.ShowDialog();
+            ventana.Dispose();
 
             // Any result other than OK leaves the data and the grid unchanged.
             if (respuesta != DialogResult.OK) { return;}
@@ -195,6 +197,7 @@ namespace MIBETO.Manager.Controls
             // The dialog receives the focused user's id, which is 0 when no row is focused.
             FrmUsuarioAgregar ventana = new FrmUsuarioAgregar(UsuarioSelectUsuario());
             DialogResult respuesta = ventana.ShowDialog();
+            ventana.Dispose();
 
             if (respuesta == DialogResult.OK)
             {

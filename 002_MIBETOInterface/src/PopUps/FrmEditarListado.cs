@@ -70,7 +70,7 @@ namespace MIBETO.Interface.PopUps
             // 
             // btn_Cerrar
             // 
-            btn_Cerrar.Location = new Point(287, 406);
+            btn_Cerrar.Location = new Point(509, 355);
             btn_Cerrar.Name = "btn_Cerrar";
             btn_Cerrar.Size = new Size(95, 31);
             btn_Cerrar.TabIndex = 1;

@@ -168,8 +168,9 @@ namespace MIBETO.Interface.PopUps
                     progressDone = 100 - (overallProgress - progressDone);
                 }
                 backgroundWorker_Update.ReportProgress(progressDone, txLog);
-                // This runs for every file, whether it was applied, failed or moved.
-                updateService.SetDatabaseVersion(Convert.ToString(fileVersion));
+                // Only an applied file advances the version, and none after a failure, so a failed
+                // file stays pending and is applied again next time.
+                if (!hasErrors && databaseVersion <= fileVersion) updateService.SetDatabaseVersion(Convert.ToString(fileVersion));
             }
 
             var lblProcessing = "\r\n\r\nEl proceso de actualización ha finalizado.";
