@@ -83,7 +83,7 @@ namespace MIBETO.Tests
             using (var form = new FrmUpdateSql())
             {
                 var e = new System.ComponentModel.DoWorkEventArgs(null);
-                typeof(FrmUpdateSql).GetMethod("BackgroundWorkerUpdateDoWork", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, e });
+                Controles.Invoke(form, "BackgroundWorkerUpdateDoWork", e);
                 Assert.False((bool)e.Result);
             }
             Assert.Equal(500, service.GetDatabaseVersion());
